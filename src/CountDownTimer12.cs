@@ -1,0 +1,104 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class CountDownTimer12 : MonoBehaviour
+{
+    public static CountDownTimer12 instance;
+
+    public int counterValue = 20000;
+
+    DateTime currentDate;
+
+    DateTime oldDate;
+
+    int value;
+
+    public bool activatetimer = false;
+
+    private void Awake()
+    {
+        instance = this;
+    }
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        activatetimer = true;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (counterValue < 0)
+        {
+            StopCoroutine("StartCounter");
+
+            PlayerPrefs.SetInt("donutMatchmoneyperclicktwohours", 0);
+
+            GameManager.instance.updateExtra();
+
+            GameManager.instance.commonlabelterrotriesvalues();
+
+            counterValue = 1;
+
+            PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", 0);
+
+            PlayerPrefs.SetInt("donutmatchwatchadreward", 0);
+        }
+
+        if (activatetimer == true)
+        {
+            StopCoroutine("StartCounter");
+            StartCoroutine("StartCounter");
+
+            activatetimer = false;
+        }
+    }
+
+    void OnApplicationPause(bool isGamePause)   // called when player clicked home button or lock screen or language change to minimize
+    {
+        if (isGamePause)
+        {
+            GoToMinimize();
+        }
+    }
+
+    void OnApplicationFocus(bool isGameFocus)   // called when player clicked home button or lock screen or language change to maximize
+    {
+        if (isGameFocus)
+        {
+            GoToMaximize();
+        }
+    }
+
+    IEnumerator StartCounter()
+    {
+        yield return new WaitForSeconds(1f);
+
+        counterValue -= 1;
+
+        PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
+
+        StartCoroutine("StartCounter");
+    }
+
+    public void GoToMinimize()
+    {
+        PlayerPrefs.SetString("sysStringdonutMatchmoneyperclicktwohours", System.DateTime.Now.ToBinary().ToString());
+    }
+
+    public void GoToMaximize()
+    {
+        currentDate = System.DateTime.Now;
+        long temp = Convert.ToInt64(PlayerPrefs.GetString("sysStringdonutMatchmoneyperclicktwohours"));
+        oldDate = DateTime.FromBinary(temp);
+
+        counterValue = PlayerPrefs.GetInt("donutMatchperclicktwohoursmoney") - (int)(currentDate - oldDate).TotalSeconds;
+
+        PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
+
+        PlayerPrefs.SetString("sysStringdonutMatchmoneyperclicktwohours", System.DateTime.Now.ToBinary().ToString());
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SpinWheel : MonoBehaviour
+{
+	public SpinWheel ()
+	{
+	}
+}

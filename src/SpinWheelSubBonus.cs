@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SpinWheelSubBonus : MonoBehaviour
+{
+	public SpinWheelSubBonus ()
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class destroythisobjectBird : MonoBehaviour
+{
+	public UILabel perclick;
+	void Start()
+	{
+		InvokeRepeating("myobject1", 1f, 1f);
+		perclick.text = "+ $ " + GameManager.instance.Calculations(PlayerPrefs.GetString("birdbonus"));
+	}
+
+	void myobject1()
+	{
+		Destroy(this.gameObject);
+	}
+	void Update()
+	{
+		transform.Translate(Vector3.up * Time.deltaTime * 0.75f);
+	}
+}

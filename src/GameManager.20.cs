@@ -9,7 +9,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.Analytics;
 #if !(UNITY_5_0 || UNITY_5_1 || UNITY_5_2 || UNITY_5_3 || UNITY_5_4 || UNITY_5_5 || UNITY_5_6 || UNITY_5_7 || UNITY_5_8 || UNITY_5_9|| UNITY_5_10 || UNITY_5_11 || UNITY_5_12)
-using UnityEngine.Networking;
 #endif
 using Random = UnityEngine.Random;
 using System.Linq;
@@ -19,7 +18,6 @@ using System.Numerics;
 #if USING_MARMALADE_V3
 using UnityEngine.Facebook;
 #else
-using Facebook.Unity;
 #endif
 
 using Prime31;

@@ -1,6 +1,8 @@
 #region Using_Namespaces
 
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 using UnityEngine.SceneManagement;
 using UnityEngine.Advertisements;
 using System.Net.Mail;
@@ -8,7 +10,6 @@ using UnityEngine.UI;
 using Prime31;
 using System.Numerics;
 using UnityEngine.Analytics;
-using UnityEraser;
 #endregion
 public partial class GameManager : MonoBehaviour {
 

@@ -8,10 +8,10 @@
  * UICenterOnChildfunction coroutine.
  */
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using System.Numerics;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.Networking;
 using UnityEngine.Advertisements;
 public partial class GameManager : MonoBehaviour
 {

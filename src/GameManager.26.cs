@@ -8,7 +8,7 @@
  * tempindicatevalue1 serve as scratch values overwritten on every call.
  */
 using UnityEngine;
-using ToastPlugin;
+using Vector3 = UnityEngine.Vector3;
 using System.Numerics;
 
 public partial class GameManager : MonoBehaviour {

@@ -15,7 +15,7 @@ using UnityEngine.UI;
 /// calls one of its two public methods. ClaimRewardClick restores the main-view screens that
 /// commonClaimReward hid.
 /// </summary>
-public class GameManager : MonoBehaviour {
+public partial class GameManager : MonoBehaviour {
 
 
 	/// <summary>
@@ -23,29 +23,23 @@ public class GameManager : MonoBehaviour {
 	/// so every one must be assigned. A missing reference throws a NullReferenceException and stops
 	/// the rest of the method, leaving the screens half switched.
 	/// </summary>
-	public GameObject  Reputation,Territory,Operations,customization,store,
-	
-	ClaimGift,farm,MagicBallPopUp,mainMenu,weedpacket,autoclickerPopUp,autoclickertime;
 
     /// <summary>
     /// Tutorial step objects, read only through activeSelf. If any one is active, commonClaimReward
     /// does nothing. activeSelf reads the object's own flag, so a step whose parent is inactive
     /// still counts as open.
     /// </summary>
-    public GameObject newTutorial1,newTutorial2,newTutorial3,newTutorial4,newTutorial5,newTutorial6,newTutorial7,newTutorial8,newTutorial9;
 
     /// <summary>
     /// Both methods hide this object, and neither one ever shows it, including on the auto-clicker
     /// branch.
     /// </summary>
-    public GameObject Label2xTimerImage;
 
     /// <summary>
     /// Ad-unlock buttons indexed by option number: index k pairs with the key tempCustBtn followed
     /// by k. ClaimRewardClick shows at most one of them. The branches reach index 40, so the array
     /// must hold at least k+1 entries whenever branch k is chosen.
     /// </summary>
-    public GameObject[] customizeShowAdObjects;
 
     /// <summary>
     /// Opens the daily reward pop-up over a cleared screen. The tutorial check comes first, so the

@@ -444,6 +444,14 @@ public partial class GameManager : MonoBehaviour {
 		Analytics.CustomEvent("customization.ad.earth");
 	}
 
+	public void commonMagicboolnotsuccsee() {
+		magicballvideobool = false;
+		Customizevideobool = false;
+		magicBallVideoFarmbool = false;
+		magicBallVideofbiearthReducedbool = false;
+		magicBallVideofbiearthDoublebool = false;
+	}
+
 
 	public void noAdPopUpClose() {
 		noAdPopUp.SetActive (false);

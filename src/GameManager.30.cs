@@ -446,4 +446,23 @@ public partial class GameManager : MonoBehaviour
 		
 	
 	}
+
+	private void HandleShowResultFarm(ShowResult result)
+	{
+		switch (result)
+		{
+			case ShowResult.Finished:
+				Debug.Log("Video completed.");
+				magicBallVideoFarmbool = true;
+				commonMagicboolsuccsee();
+				break;
+			case ShowResult.Skipped:
+				Debug.LogWarning("Video was skipped.");
+				adBufferTimer = 0;
+				break;
+			case ShowResult.Failed:
+				Debug.LogError("Video failed to show.");
+				break;
+		}
+	}
 }

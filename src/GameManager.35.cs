@@ -195,6 +195,25 @@ public partial class GameManager : MonoBehaviour
         missionsPopup.SetActive(false);
     }
 
+    void commonMissions()
+    {
+        for (int i = 1; i <= 37; i++)
+        {
+            if (PlayerPrefs.GetInt("completedmission" + i) == 0)
+            {
+                for (int j = 0; j < 3; j++)
+                {
+                    bool taskdone = PlayerPrefs.GetInt("completedmission" + i + "task" + (j + 1)) == 1;
+                    missionLabel[j].gameObject.GetComponent<I2.Loc.Localize>().Term = "Mission/mission" + i + "task" + (j + 1);
+                    missionStars[j].gameObject.SetActive(!taskdone);
+                    missionCorrect[j].gameObject.SetActive(taskdone);
+                    missionSkipBtn[j].SetActive(!taskdone);
+                }
+                break;
+            }
+        }
+    }
+
     public void missionsCompletePopUpClose()
     {
         missionsCompletePopUp.SetActive(false);

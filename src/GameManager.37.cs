@@ -1,29 +1,11 @@
 using UnityEngine;
 using System.Collections;
-using Valravex.CoinRush;
-using P31.ResponseModels;
 using System.Collections.Generic;
-using P31RestKit;
-using UnityEngine.Networking;
 using I2.Loc;
 using System.Numerics;
 
 public partial class GameManager : MonoBehaviour {
 
-    public GameObject missionsPopup;
-    public GameObject missionsmission;
-    public GameObject missionsReward;
-    public GameObject missionsIcon;
-    public GameObject missionPopup;
-    public GameObject missionWaitObject;
-    public GameObject missionPlayRewardObject;
-    public GameObject missionRewardObject;
-    public GameObject missionClaimBtn;
-    public GameObject missionOpenBtn;
-    int gamescore;
-    public UILabel missionrewardLabel;
-    public GameObject[] missionsRewards;
-    public UILabel[] missionPriceLabel;
 
     public void commonUpdateMissions()
     {
@@ -482,5 +464,21 @@ public partial class GameManager : MonoBehaviour {
         missionRewardObject.SetActive(false);
         missionOpenBtn.SetActive(false);
         StartCoroutine(missionPopupWaitTillOpenClose(1f));
+    }
+
+    IEnumerator missionPopupWaitTillOpenClose(float wait)
+    {
+        yield return new WaitForSeconds(wait);
+
+        missionPlayRewardObject.SetActive(false);
+        for (int i = 1; i <= 37; i++)
+        {
+            if (PlayerPrefs.GetInt("completedmission" + i + "task1") == 1 && PlayerPrefs.GetInt("completedmission" + i + "task2") == 1 && PlayerPrefs.GetInt("completedmission" + i + "task3") == 1 && PlayerPrefs.GetInt("completedmission" + i) == 0)
+            {
+                missionsRewards[i - 1].SetActive(true);
+                break;
+            }
+        }
+        missionClaimBtn.SetActive(true);
     }
 }

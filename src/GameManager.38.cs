@@ -1476,4 +1476,10 @@ public partial class GameManager : MonoBehaviour {
         // object the coroutine does not start.
         StartCoroutine(notifyPopupWaitTillOpenClose(1f));
     }
+
+    System.Collections.IEnumerator notifyPopupWaitTillOpenClose(float wait)
+    {
+        yield return new WaitForSeconds(wait);
+        missioniconPopup.SetActive(true);
+    }
 }

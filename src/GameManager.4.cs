@@ -3,7 +3,6 @@ using UnityEngine;
 using System.Security.Cryptography;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 using System.Text;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;

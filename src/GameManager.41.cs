@@ -12,7 +12,6 @@ using UnityEngine.UI;
 using System.Numerics;
 using I2.Loc;
 using System.Text;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour {
 

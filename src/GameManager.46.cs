@@ -1,6 +1,5 @@
 using UnityEngine;
 using I2.Loc;
-using DarkTonic.MasterAudio;
 using Prime31;
 using System.Numerics;
 using UnityEngine.UI;

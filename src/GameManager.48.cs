@@ -3,6 +3,7 @@ using System.Text;
 using I2.Loc;
 using Prime31;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.UI;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
@@ -10,7 +11,6 @@ using UnityEngine.Advertisements;
 using UnityEditor;
 #endif
 using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -9,44 +9,29 @@
  */
 using System.Numerics;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.SceneManagement;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
-using UnityEngine.Events;
 
 public partial class GameManager : MonoBehaviour {
 	/// <summary>
 	/// Confirmation popup; both click handlers always deactivate it as their last step.
 	/// </summary>
-	public GameObject bongmenupopup;
 	/// <summary>
 	/// Shows the "totalbongs" balance and is rewritten after every purchase.
 	/// </summary>
-	public UILabel bongTotalValueLabel;
 	/// <summary>
 	/// One flag per upgrade, indexed 1–7 to match PlayerPrefs suffixes 0–6. The checks below are
 	/// independent ifs, so if several flags are true, each of those upgrades is bought in turn.
 	/// </summary>
-	bool bongMenu1Bool;
-	bool bongMenu2Bool;
-	bool bongMenu3Bool;
-	bool bongMenu4Bool;
-	bool bongMenu5Bool;
-	bool bongMenu6Bool;
-	bool bongMenu7Bool;
 	/// <summary>
 	/// Arrays indexed 0–28 for the territory and operation rows. Upgrades 5 and 7 loop over all 29
 	/// entries, so these arrays need at least that many elements.
 	/// </summary>
-	public UILabel[] territoriesLevel;
-	public UILabel[] territoriesPrice;
-	public UILabel[] OperationsPrice;
 	/// <summary>
 	/// Per-upgrade UI arrays indexed 0–6, so each needs at least seven entries.
 	/// </summary>
-	public UILabel[] PrestigeLevelPercent;
-	public UILabel[] PrestigePrice;
-	public UISprite[] PrestigeBar;
 
 	public void BongMenuYesClick(){
 		if (bongMenu1Bool) {
@@ -311,5 +296,35 @@ public partial class GameManager : MonoBehaviour {
 		bongMenu6Bool = false;
 		bongMenu7Bool = false;
 		bongmenupopup.SetActive (false);
+	}
+
+	public void reputationPlayerperfs(){
+		string[] reputationPriceBong = {"400", "6280", "136000", "2720000", "54400000", "1080000000", "21600000000", "432000000000", "8640000000000", "172800000000000",
+			"3450000000000000", "69000000000000000", "1380000000000000000", "27600000000000000000", "552000000000000000000", "11000000000000000000000", "220000000000000000000000",
+			"4400000000000000000000000", "88000000000000000000000000", "1760000000000000000000000000", "35200000000000000000000000000", "704000000000000000000000000000",
+			"36000000000000000000000000000000", "40000000000000000000000000000000", "80000000000000000000000000000000", "120000000000000000000000000000000",
+			"160000000000000000000000000000000", "900000000000000000000000000000000", "18000000000000000000000000000000000"};
+		string[] reputationClick = {"StudentClick", "JunkieClick", "LocalHippyClick", "InternClick", "RunnerClick", "ThrusterClick", "DeliveryBoyClick", "CandymanClick", "PusherClick", "BagmanClick",
+			"SchwagDealerClick", "StreetCornerSalesmanClick", "EliteSalesmanClick", "FriendlyStrangerClick", "SmallTimeGrowerClick", "EliteGrowerClick", "HustlerClick", "EnterprenurClick",
+			"VeteranClick", "WeedConnoisseurClick", "HighRollerClick", "ProfessionalClick", "MainstreamSellerClick", "DrugTraffickerClick", "DopePeddlerClick", "FullTimeSupplierClick",
+			"KingpinClick", "DrugLordClick", "DrugBaronClick"};
+		// Same discount as upgrades 5 and 7, on the sellers: base - base*pct/100, then the x2 and
+		// x2.5 steps each seller's buy clicks have taken; a sold-out seller keeps its "-".
+		for (int i = 0; i < 29; i++) {
+			if (PlayerPrefs.GetString ("reputationPrice" + i) != "-") {
+				BigInteger One, Two, Three;
+				One = BigInteger.Multiply (BigInteger.Parse (reputationPriceBong [i]), BigInteger.Parse (PlayerPrefs.GetInt ("bongPercentageValue5").ToString ()));
+				Two = BigInteger.Divide (One, BigInteger.Parse ("100"));
+				Three = BigInteger.Parse (reputationPriceBong [i]) - Two;
+				if (PlayerPrefs.GetInt (reputationClick [i]) >= 1) {
+					Three = Three * 2;
+				}
+				if (PlayerPrefs.GetInt (reputationClick [i]) >= 2) {
+					Three = BigInteger.Divide (BigInteger.Multiply (Three, BigInteger.Parse ("25")), BigInteger.Parse ("10"));
+				}
+				PlayerPrefs.SetString ("reputationPrice" + i, Three.ToString ());
+			}
+			reputationPrice [i].text = Calculations (PlayerPrefs.GetString ("reputationPrice" + i));
+		}
 	}
 }

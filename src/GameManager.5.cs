@@ -3,11 +3,7 @@ using System.Collections;
 using I2.Loc;
 using System.Collections.Generic;
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms;
 using System.Numerics;
-using Kakera;
-using Unibill;
-using Unibill.Impl;
 using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour {

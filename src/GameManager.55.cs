@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Numerics;
-using AssemblyCSharp;
 using UnityEngine.Analytics;
 using Prime31;
 using System.Linq;

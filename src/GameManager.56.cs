@@ -1,4 +1,6 @@
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 
 
 using UnityEngine.UI;
@@ -7,46 +9,29 @@ using System.Numerics;
 
 public partial class GameManager : MonoBehaviour {
 
-	public GameObject storePopUp;
-
-	public GameObject mainScrollViewSetValues;
-
-	public GameObject charactermovement;
-
-
-	int gamescore;
-
-	public UILabel gameScoreLabel;
-
-	public UIPanel mainScrollViewSetValuesUP;
 
 
 
-	public GameObject[] AllGameCharacters;
-
-	public GameObject[] AllGameCharactersChildObject;
-
-	public GameObject[] reputationInfo;
-
-	public GameObject[] charactermovementEach;
 
 
 
-	public UILabel[] reputationLevel;
-
-	public UILabel[] reputationPrice;
-
-	public UILabel[] reputationBenifit;
-
-	public UILabel[] reputationBenifitPerClick;
 
 
 
-	public UISprite[] reputationTransperntBox;
 
-	public UISprite[] reputationLock;
 
-	string tatalreput;
+
+
+
+
+
+
+
+
+
+
+
+
 
 
 

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using GameAnalyticsSDK;
-using Easings;
 using Random = UnityEngine.Random;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;

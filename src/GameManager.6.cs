@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using UnityEngine.Analytics;
 using UnityEngine.Advertisements;
 using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

@@ -1,7 +1,8 @@
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using Prime31;
 using I2.Loc;
-using UnityEngine.SocialPlatforms;
 using System;
 using System.Numerics;
 using UnityEngine.Analytics;

@@ -1,4 +1,6 @@
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.UI;
 using Prime31;
 using I2.Loc;
@@ -7,8 +9,6 @@ using System.Linq;
 
 using System;
 using UnityEngine.Analytics;
-using DG.Tweening;
-using DG.Tweening.Plugins.Options;
 public partial class GameManager : MonoBehaviour {
 
 	public void PusherClick(){

@@ -3,47 +3,30 @@ using System;
 using System.Numerics;
 using Prime31;
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject storePopUp;
 
-	public GameObject mainScrollViewSetValues;
 
-	public GameObject missionPopup;
 
-	public GameObject charactermovement;
 
-	private int gamescore;
 
-	public UILabel gameScoreLabel;
 
-	public UILabel missionPopupLabel;
 
-	public UIPanel mainScrollViewSetValuesUP;
 
-	public GameObject[] AllGameCharacters;
 
-	public GameObject[] AllGameCharactersChildObject;
 
-	public GameObject[] reputationInfo;
 
-	public GameObject[] charactermovementEach;
 
-	public UILabel[] reputationLevel;
 
-	public UILabel[] reputationPrice;
 
-	public UILabel[] reputationBenifit;
 
-	public UILabel[] reputationBenifitPerClick;
 
-	public UISprite[] reputationTransperntBox;
 
-	public UISprite[] reputationLock;
 
-	private string tatalreput;
 
 	public void BagmanClick()
 	{

@@ -2,6 +2,8 @@ using I2.Loc;
 using Prime31;
 using System.Numerics;
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.Analytics;
 
 

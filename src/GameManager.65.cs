@@ -2,6 +2,8 @@ using System;
 using System.Numerics;
 using Prime31;
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.Analytics;
 using UnityEngine.SceneManagement;
 public partial class GameManager : MonoBehaviour

@@ -7,27 +7,8 @@ using I2.Loc;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject storePopUp;
-    public GameObject mainScrollViewSetValues;
-    public GameObject missionPopup;
-    public GameObject charactermovement;
 
-    int gamescore;
-    public UILabel gameScoreLabel;
-    public UILabel missionPopupLabel;
-    public UIPanel mainScrollViewSetValuesUP;
-    public GameObject[] AllGameCharacters;
-    public GameObject[] AllGameCharactersChildObject;
-    public GameObject[] reputationInfo;
-    public GameObject[] charactermovementEach;
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UILabel[] reputationBenifitPerClick;
-    public UISprite[] reputationTransperntBox;
-    public UISprite[] reputationLock;
 
-    string tatalreput;
 
     #region functions
     public void FriendlyStrangerClick()

@@ -478,4 +478,35 @@ public partial class GameManager : MonoBehaviour {
 		funtimerRunning = true;
 		funtimerDelayRunning = false;
 	}
+
+	//Runs Every 4 Seconds Instead Of timerFun, So Each Call Adds Four Seconds' Worth
+	void timerFunDelay()
+	{
+		totaltempindicategamescore = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString("gamescore")) + 
+			(System.Numerics.BigInteger.Parse(territorytotal) + tempmynumbertemp3 + tempmynumber62 + 
+			tempmynumbertempmp4 + tempmynumbertempmp6 + tempmynumbertempmp8) * 4;
+		PlayerPrefs.SetString ("gamescore", totaltempindicategamescore.ToString());
+		totaltempindicategamescoreFBI = System.Numerics.BigInteger.Parse (PlayerPrefs.GetString("FBIscore")) + 
+			(System.Numerics.BigInteger.Parse(territorytotal) + tempmynumbertemp3 + tempmynumber62 + 
+			tempmynumbertempmp4 + tempmynumbertempmp6 + tempmynumbertempmp8) * 4;
+		PlayerPrefs.SetString ("FBIscore", totaltempindicategamescoreFBI.ToString());
+
+		if(PlayerPrefs.GetString("gamescore").Length <= 6)
+		{
+			gameScoreLabel.text = "$ "+CalculationBelow(PlayerPrefs.GetString("gamescore"));
+		}
+		else
+		{
+			gameScoreLabel.text = "$ "+Calculations(PlayerPrefs.GetString("gamescore"));
+		}
+
+		tempindicatefun = (System.Numerics.BigInteger.Parse(territorytotal) + tempmynumbertemp3 + 
+			tempmynumber62 + tempmynumbertempmp4 + tempmynumbertempmp6 + tempmynumbertempmp8) * 4 + 
+			System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("levelindicate"));
+
+		PlayerPrefs.SetString("levelindicate", tempindicatefun.ToString());
+		CancelInvoke("timerFun");
+		funtimerRunning = false;
+		funtimerDelayRunning = true;
+	}
 }

@@ -1,5 +1,7 @@
 using System;
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using System.Numerics;
 using UnityEngine.Analytics;
 using I2.Loc;

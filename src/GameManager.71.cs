@@ -1,6 +1,5 @@
 using System;
 using Prime31;
-using SimpleJSON;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;

@@ -5,35 +5,20 @@ using Prime31;
 using UnityEngine.UI;
 
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.Analytics;
 
 using I2.Loc;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject storePopUp;
 
 
 
-    public GameObject mainScrollViewSetValues;
-    public GameObject charactermovement;
     // Score value
-    private int gamescore;
-    public UILabel gameScoreLabel;
-    public UIPanel mainScrollViewSetValuesUP;
 
-    public GameObject[] AllGameCharacters;
-    public GameObject[] AllGameCharactersChildObject;
 
-    public GameObject[] reputationInfo;
-    public GameObject[] charactermovementEach;
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UILabel[] reputationBenifitPerClick;
-    public UISprite[] reputationTransperntBox;
-    public UISprite[] reputationLock;
-    string tatalreput;
 
 
 

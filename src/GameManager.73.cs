@@ -9,32 +9,12 @@ using UnityEngine.Analytics;
 
 public partial class GameManager : MonoBehaviour {
 
-	public GameObject storePopUp;
-	public GameObject mainScrollViewSetValues;
-	public GameObject missionPopup;
-	public GameObject charactermovement;
 	
-	int gamescore;
-	public UILabel gameScoreLabel;
-	public UILabel missionPopupLabel;
 
-	public UIPanel mainScrollViewSetValuesUP;
 
-	public GameObject[] BGS;
-	public GameObject[] AllGameCharacters;
-	public GameObject[] AllGameCharactersChildObject;
-	public GameObject[] reputationInfo;
 	
-	public GameObject[] charactermovementEach;
 
-	public UILabel[] reputationLevel;
-	public UILabel[] reputationPrice;
-	public UILabel[] reputationBenifit;
-	public UILabel[] reputationBenifitPerClick;
-	public UISprite[] reputationTransperntBox;
-	public UISprite[] reputationLock;
 
-	string tatalreput ;
 
 	public void HighRollerClick() {
 		if (PlayerPrefs.GetInt ("reputationlock20") == 1) {

@@ -20,11 +20,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", bigInteger.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        this.gameScoreLabel.text = "$ " + this.CalculationBelow(PlayerPrefs.GetString("gamescore"));
+                        this.gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        this.gameScoreLabel.text = "$ " + this.Calculations(PlayerPrefs.GetString("gamescore"));
+                        this.gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("reputationLevel21", "1");
                     this.reputationLevel[21].text = PlayerPrefs.GetString("reputationLevel21");
@@ -39,7 +39,7 @@ public partial class GameManager : MonoBehaviour
                     }
                     Numerics.BigInteger bigInteger2 = Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * 2;
                     PlayerPrefs.SetString("reputationPrice21", bigInteger2.ToString());
-                    this.reputationPrice[21].text = this.Calculations(PlayerPrefs.GetString("reputationPrice21"));
+                    this.reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     PlayerPrefs.SetString("reputationBenifit21", "2ac");
                     this.AllGameCharacters[21].SetActive(true);
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -148,11 +148,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", bigInteger3.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        this.gameScoreLabel.text = "$ " + this.CalculationBelow(PlayerPrefs.GetString("gamescore"));
+                        this.gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        this.gameScoreLabel.text = "$ " + this.Calculations(PlayerPrefs.GetString("gamescore"));
+                        this.gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("reputationLevel21", "2");
                     this.reputationLevel[21].text = PlayerPrefs.GetString("reputationLevel21");
@@ -168,7 +168,7 @@ public partial class GameManager : MonoBehaviour
                     Numerics.BigInteger b = Numerics.BigInteger.Multiply(Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")), Numerics.BigInteger.Parse("25"));
                     Numerics.BigInteger bigInteger4 = Numerics.BigInteger.Divide(b, Numerics.BigInteger.Parse("10"));
                     PlayerPrefs.SetString("reputationPrice21", bigInteger4.ToString());
-                    this.reputationPrice[21].text = this.Calculations(PlayerPrefs.GetString("reputationPrice21"));
+                    this.reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     PlayerPrefs.SetString("reputationBenifit21", "5ac");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
                     {
@@ -251,11 +251,11 @@ public partial class GameManager : MonoBehaviour
                     PlayerPrefs.SetString("gamescore", bigInteger5.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
-                        this.gameScoreLabel.text = "$ " + this.CalculationBelow(PlayerPrefs.GetString("gamescore"));
+                        this.gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
                     }
                     else
                     {
-                        this.gameScoreLabel.text = "$ " + this.Calculations(PlayerPrefs.GetString("gamescore"));
+                        this.gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
                     }
                     PlayerPrefs.SetString("reputationLevel21", "3");
                     this.reputationLevel[21].text = PlayerPrefs.GetString("reputationLevel21");
@@ -342,7 +342,7 @@ public partial class GameManager : MonoBehaviour
                     this.reputationLevel[22].text = PlayerPrefs.GetString("reputationLevel22");
                     Numerics.BigInteger bigInteger6 = Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
                     PlayerPrefs.SetString("reputationPrice22", bigInteger6.ToString());
-                    this.reputationPrice[22].text = this.Calculations(PlayerPrefs.GetString("reputationPrice22"));
+                    this.reputationPrice[22].text = Calculations(PlayerPrefs.GetString("reputationPrice22"));
                     PlayerPrefs.SetString("reputationBenifit22", "10ac");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
                     {

@@ -9,7 +9,6 @@ using System;
 using Random = UnityEngine.Random;
 using Task = System.Threading.Tasks.Task;
 using UnityEngine.Analytics;
-using UnityEngine.Networking;
 
 public partial class GameManager : MonoBehaviour
 {

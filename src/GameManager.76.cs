@@ -1,5 +1,4 @@
 using UnityEngine;
-using Facebook.Unity;
 using System;
 using System.Linq;
 using UnityEngine.UI;

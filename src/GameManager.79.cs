@@ -1,11 +1,11 @@
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using System.Numerics;
 using System;
 using I2.Loc;
 using Prime31;
 using UnityEngine.Analytics;
-using Facebook.Unity;
-using UnityEngine.SocialPlatforms;
 
 public partial class GameManager : MonoBehaviour {
 

@@ -3,10 +3,10 @@ using System.Numerics;
 using I2.Loc;
 using Prime31;
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.Rendering;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.UI;
 using System.Numerics;
 using UnityEngine.SceneManagement;
@@ -66,6 +67,22 @@ public partial class GameManager : MonoBehaviour
             gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
         }
         var reputLevel = BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + BigInteger.Parse(tatalreput) + BigInteger.Parse(tatalreput);
+        PlayerPrefs.SetString("levelindicate", reputLevel.ToString());
+    }
+
+    public void commonclickereffect()
+    {
+        var reput = BigInteger.Parse(tatalreput) + BigInteger.Parse(PlayerPrefs.GetString("gamescore"));
+        PlayerPrefs.SetString("gamescore", reput.ToString());
+        if (PlayerPrefs.GetString("gamescore").Length <= 6)
+        {
+            gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
+        }
+        else
+        {
+            gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
+        }
+        var reputLevel = BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + BigInteger.Parse(tatalreput);
         PlayerPrefs.SetString("levelindicate", reputLevel.ToString());
     }
 

@@ -1,5 +1,7 @@
 using System.Numerics;      //System for BigInteger
 using UnityEngine;
+using Vector2 = UnityEngine.Vector2;
+using Vector3 = UnityEngine.Vector3;
 using Random = UnityEngine.Random;
 
 public partial class GameManager : MonoBehaviour

@@ -38,7 +38,7 @@ public partial class GameManager : MonoBehaviour
     /// as given. For example, 1234 becomes 1,234, 12345 becomes 12,345 and 123456 becomes 123,456.
     /// Calculations turns the same lengths into K values instead.
     /// </summary>
-    public string CalculationBelow(string givenValueBelow)
+    public static string CalculationBelow(string givenValueBelow)
     {
         // The length goes into the class field calculatedvalueBelow rather than a local, so it
         // stays readable after the call returns. A null argument throws here, before any
@@ -85,7 +85,7 @@ public partial class GameManager : MonoBehaviour
     /// length. There is no parsing and no rounding. Strings shorter than four characters or longer
     /// than 120 are returned unchanged, so the same call can yield either raw or shortened text.
     /// </summary>
-    public string Calculations(string givenValue)
+    public static string Calculations(string givenValue)
     {
         // The length is kept in the class field calculatedvalue and then tested against
         // thirty-nine non-overlapping three-length ranges. Each block's else-if chain covers all

@@ -4,8 +4,6 @@ using Prime31;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.Analytics;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.SocialPlatforms.GameCenter;
 using UnityEngine.UI;
 using BigInteger = System.Numerics.BigInteger;
 
@@ -1573,6 +1571,33 @@ public partial class GameManager : MonoBehaviour
 		if (PlayerPrefs.GetInt("missionclick10Sec") == 1)
 		{
 			autoclickerPopUpthree.SetActive(value: true);
+		}
+	}
+
+	//levels and the level bar follow "levelindicate" during play, in the order Start uses them
+	private void timerFunLevelCal()
+	{
+		CommonlevelCalucation();
+		levelCalucation();
+	}
+
+	//bubbles over the characters of the floor in center moment (knowWhatIsCentered), on a cycle counted by floorBubbletime; the others are hidden
+	private void floorBubble()
+	{
+		int[] characterFloor = new int[29] { 0, 1, 0, 1, 0, 1, 2, 2, 3, 3, 3, 0, 4, 2, 4, 0, 2, 5, 3, 5, 6, 4, 3, 5, 6, 6, 6, 6, 0 };//the BGS each character stands on, as its purchase scrolls the main view to it
+		bool[] floorCentered = new bool[7] { floor1, floor2, floor3, floor4, floor5, floor6, floor7 };
+		floorBubbletime++;
+		for (int i = 0; i < 29; i++)
+		{
+			bool show = floorCentered[characterFloor[i]] && AllGameCharacters[i].activeSelf && floorBubbletime > 4;
+			AllGameCharactersBubbles[i].SetActive(show);
+			thinkingBubbleObjects[i].SetActive(show && floorBubbletime <= 6);
+			normalBubbleObject[i].SetActive(show && floorBubbletime > 6);
+			BubbleObjectLabel[i].text = reputationMainNames[i].text;
+		}
+		if (floorBubbletime >= 9)
+		{
+			floorBubbletime = 0;
 		}
 	}
 }

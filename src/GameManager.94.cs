@@ -2,6 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Numerics;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 using Prime31;
 
 public partial class GameManager : MonoBehaviour
@@ -360,6 +362,40 @@ public partial class GameManager : MonoBehaviour
         else
         {
             tempmynumbertemptemp6Auto = 0;
+        }
+    }
+    public void FuntimerExtra()
+    {
+        if (PlayerPrefs.GetInt("bongBarValue3") > 0)
+        {
+            tempmynumber61 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue3").ToString()));
+            tempmynumber62 = BigInteger.Divide(tempmynumber61, BigInteger.Parse("100"));
+        }
+        if (PlayerPrefs.GetInt("magicmoneyterrotriestwohours") == 1)
+        {
+            tempmynumbertempmp3 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("25"));
+            tempmynumbertempmp4 = BigInteger.Divide(tempmynumbertempmp3, BigInteger.Parse("100"));
+        }
+        else
+        {
+            tempmynumbertempmp4 = 0;
+        }
+
+        if (PlayerPrefs.GetInt("donutMatchmoneyterrotriestwohours") == 1)
+        {
+            if (PlayerPrefs.GetInt("donutmatchwatchadreward") == 1)
+            {
+                tempmynumbertempmp7 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("50"));
+            }
+            else
+            {
+                tempmynumbertempmp7 = BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("25"));
+            }
+            tempmynumbertempmp8 = BigInteger.Divide(tempmynumbertempmp7, BigInteger.Parse("100"));
+        }
+        else
+        {
+            tempmynumbertempmp8 = 0;
         }
     }
 

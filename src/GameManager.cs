@@ -598,8 +598,8 @@ public partial class GameManager : MonoBehaviour {
 
 
     BigInteger tempindicatevalue,tempindicatevalue1;
-    BigInteger calculatedvalue;
-    BigInteger calculatedvalueBelow;
+    static BigInteger calculatedvalue;
+    static BigInteger calculatedvalueBelow;
 
     BigInteger tempmynumbertemptemp5;
     BigInteger tempmynumbertemptemp6;

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using UnityEngine.Advertisements;
 
 using Prime31;
-using LitJson;
 using System.Numerics;
 using UnityEngine.Analytics;
 

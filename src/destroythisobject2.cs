@@ -7,7 +7,7 @@ public class destroythisobject2 : MonoBehaviour
 	{
 		InvokeRepeating("myobject1", 1f, 1f);
 
-		perclick.text = "$ " + GameManager.instance.Calculations(PlayerPrefs.GetString("likeDislikComment"));
+		perclick.text = "$ " + GameManager.Calculations(PlayerPrefs.GetString("likeDislikComment"));
 	}
 
 	void myobject1()

@@ -6,7 +6,7 @@ public class destroythisobjectBird : MonoBehaviour
 	void Start()
 	{
 		InvokeRepeating("myobject1", 1f, 1f);
-		perclick.text = "+ $ " + GameManager.instance.Calculations(PlayerPrefs.GetString("birdbonus"));
+		perclick.text = "+ $ " + GameManager.Calculations(PlayerPrefs.GetString("birdbonus"));
 	}
 
 	void myobject1()

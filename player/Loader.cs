@@ -44,6 +44,18 @@ public static class Loader
             root.AddComponent(script);
         }
         Game = root.GetComponent<GameManager>();
+        // The building's scroll view: its grid centres one floor (BGS) at a time.
+        GameObject grid = new GameObject("Grid");
+        for (int floor = 0; floor < 7; floor++)
+        {
+            Game.BGS[floor].transform.parent = grid.transform;
+        }
+        grid.AddComponent<UICenterOnChild>();
+        // The sizes the scene gives the game's public arrays of plain values.
+        Game.missionClickBool = new bool[18];
+        Game.missionsClickTimer = new int[18];
+        Game.charmoveBool = new bool[29];
+        Game.newGamePopupBool = new bool[29];
         Game.weedpacket.name = "WeedPacket";
         Game.weedpacket.AddComponent<BoxCollider>();
         // Anchors the scene keeps shown, under which the game parents what it spawns.

@@ -214,6 +214,7 @@ public partial class GameManager : MonoBehaviour {
 	public void tutorial8CloseClick() {
 		newTutorial8.SetActive(false);
 		newTutorial9.SetActive(true);
+		PlayerPrefs.SetInt("tut8done", 1);
 	}
 
 	public void tutorial9CloseClick() {

@@ -147,8 +147,8 @@ public partial class GameManager : MonoBehaviour {
 	
 	public void playerNameOkayClick() {
 		if(playerNameLabel.gameObject.transform.GetComponent<UIInput>().value.Length > 0) {
-			employeeInfoChannellabel.text = PlayerPrefs.GetString("playername");
 			PlayerPrefs.SetString("playername", playerNameLabel.gameObject.transform.GetComponent<UIInput>().value);
+			employeeInfoChannellabel.text = PlayerPrefs.GetString("playername");
 			channelLabel.text = PlayerPrefs.GetString("playername");
 			if(PlayerPrefs.GetInt("selectGenderPopUpOnce") == 0) {
 				PlayerPrefs.SetInt("selectGenderPopUpOnce", 1);

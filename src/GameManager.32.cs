@@ -21,6 +21,14 @@ public partial class GameManager : MonoBehaviour {
     /// </summary>
     public static event System.Action ScreenshotFinishedSaving;
 
+    void OnEnable() {
+        ScreenshotFinishedSaving += ScreenshotSaved;
+    }
+
+    void OnDisable() {
+        ScreenshotFinishedSaving -= ScreenshotSaved;
+    }
+
     /// <summary>
     /// Builds one fixed message and hands it to the Etcetera plugin's native share intent, where
     /// the player picks an Android app to send it with. The method does not read back any outcome,

@@ -78,9 +78,6 @@ public static class Loader
         Game.watchAdpopup.AddComponent<nextads>();
         Game.MagicBallPopUp.AddComponent<spinbonusBtnActDeAct>();
         Game.fbi.AddComponent<spinbonusBtnActDeActFBI>();
-        // The Inspector sizes of the click missions' arrays: one slot a click mission.
-        Game.missionClickBool = new bool[18];
-        Game.missionsClickTimer = new int[18];
         Host.Frame();
     }
 

@@ -157,9 +157,9 @@ public partial class GameManager : MonoBehaviour
                     // instead.
                     if (PlayerPrefs.GetInt("magicmoneyterrotries") == 0)
                     {
-                        FuntimerExtra();
                         PlayerPrefs.SetInt("magicmoneyterrotries", 1);
                         PlayerPrefs.SetInt("magicmoneyterrotriestwohours", 1);
+                        FuntimerExtra();
                         // Two timers start together, CountDownTimer6 with 86400 and
                         // CountDownTimer8 with 7200. They match the two flags above and the two
                         // start-time and count pairs saved below, and the 7200 pair uses the keys
@@ -204,12 +204,12 @@ public partial class GameManager : MonoBehaviour
                 {
 
                     // Branch 3 follows the pattern of branch 2 with its own flags, CountDownTimer7
-                    // and CountDownTimer9, and it calls updateExtra first.
+                    // and CountDownTimer9, and it calls updateExtra once the flags are set.
                     if (PlayerPrefs.GetInt("magicmoneyperclick") == 0)
                     {
-                        updateExtra();
                         PlayerPrefs.SetInt("magicmoneyperclick", 1);
                         PlayerPrefs.SetInt("magicmoneyperclicktwohours", 1);
+                        updateExtra();
                         CountDownTimer7.instance.counterValue = 86400;
                         CountDownTimer7.instance.activatetimer = true;
                         CountDownTimer9.instance.counterValue = 7200;

@@ -78,10 +78,10 @@ public void commonMagicboolsuccsee() {
 						if (PlayerPrefs.GetInt ("magicmoneyterrotries") == 0) {
 
 
-							FuntimerExtra ();
-
 							PlayerPrefs.SetInt ("magicmoneyterrotries", 1);
 							PlayerPrefs.SetInt ("magicmoneyterrotriestwohours", 1);
+
+							FuntimerExtra ();
 
 							CountDownTimer6.instance.counterValue = 24 * 60 * 60;
 							CountDownTimer6.instance.activatetimer = true;
@@ -119,9 +119,9 @@ public void commonMagicboolsuccsee() {
 					} else if (PlayerPrefs.GetInt ("magicautoclickonce") == 3) {
 						if (PlayerPrefs.GetInt ("magicmoneyperclick") == 0) {
 
-							updateExtra ();
 							PlayerPrefs.SetInt ("magicmoneyperclick", 1);
 							PlayerPrefs.SetInt ("magicmoneyperclicktwohours", 1);
+							updateExtra ();
 
 							CountDownTimer7.instance.counterValue = 24 * 60 * 60;
 							CountDownTimer7.instance.activatetimer = true;

@@ -79,6 +79,8 @@ public static class Loader
         Game.MagicBallPopUp.AddComponent<spinbonusBtnActDeAct>();
         Game.fbi.AddComponent<spinbonusBtnActDeActFBI>();
         Host.Frame();
+        // The app has just come to the foreground, as Unity tells the scripts after they start.
+        Host.Pause(false);
     }
 
     static void Effect<T>(int index) where T : Component

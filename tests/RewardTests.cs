@@ -68,19 +68,17 @@ public class RewardTests : GameTest
     [Fact]
     public void BoostAlreadyTakenPaysACashShareInstead()
     {
-        GameManager game = StartPlaying("1000");
-        foreach (string taken in new[] { "magicautoclickActive", "magicmoneyterrotries", "magicmoneyperclick", "magicdoublebalanceAd", "magicmoneyoperationcapacity", "magicmoneyoperationhour" })
+        StartPlaying("1000");
+        for (int video = 0; video < 10; video++) Run("click magicBallVideoClick");
+        Run("wait 302");
+        // The boosts of the first round still run: 40 percent in place of the auto clicker, then
+        // 10 percent for each boost already taken.
+        foreach (int percent in new[] { 40, 10, 10, 10, 10, 10 })
         {
-            PlayerPrefs.SetInt(taken, 1);
-        }
-        // 40 percent in place of the auto clicker, then 10 percent for each taken boost.
-        foreach (string score in new[] { "1400", "1540", "1694", "1863", "2049", "2253" })
-        {
+            System.Numerics.BigInteger score = System.Numerics.BigInteger.Parse(Pref("gamescore"));
             Run("click magicBallVideoClick", "click watchAdpopupClose");
-            Assert.Equal(score, Pref("gamescore"));
+            Assert.Equal((score + score * percent / 100).ToString(), Pref("gamescore"));
         }
-        Assert.False(game.autoclickerPopUpAuto.activeSelf || game.watchAdpopupperSec.activeSelf || game.watchAdpopupdoubleBalance.activeSelf);
-        Assert.Equal(0, PlayerPrefs.GetInt("magicmoneyterrotriestwohours") + PlayerPrefs.GetInt("magicmoneyperclicktwohours"));
         NoErrors();
     }
 

@@ -318,17 +318,17 @@ public partial class GameManager : MonoBehaviour
             if (PlayerPrefs.GetInt("donutmatchwatchadreward") == 1)
             {
                 tempmynumbertemptemp7 = BigInteger.Multiply(BigInteger.Parse(tatalreput), BigInteger.Parse("50"));
-                tempmynumbertemptemp8 = BigInteger.Divide(tempmynumbertemptemp7, BigInteger.Parse("100"));
+                tempmynumber58 = BigInteger.Divide(tempmynumbertemptemp7, BigInteger.Parse("100"));
             }
             else
             {
                 tempmynumbertemptemp7 = BigInteger.Multiply(BigInteger.Parse(tatalreput), BigInteger.Parse("25"));
-                tempmynumbertemptemp8 = BigInteger.Divide(tempmynumbertemptemp7, BigInteger.Parse("100"));
+                tempmynumber58 = BigInteger.Divide(tempmynumbertemptemp7, BigInteger.Parse("100"));
             }
         }
         else
         {
-            tempmynumbertemptemp8 = 0;
+            tempmynumber58 = 0;
         }
         
         if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
@@ -351,17 +351,17 @@ public partial class GameManager : MonoBehaviour
             if (PlayerPrefs.GetInt("donutmatchwatchadreward") == 1)
             {
                 tempmynumbertemptemp5Auto = BigInteger.Multiply(BigInteger.Parse(tatalreput), BigInteger.Parse("50"));
-                tempmynumbertemptemp6Auto = BigInteger.Divide(tempmynumbertemptemp5Auto, BigInteger.Parse("100"));
+                tempmynumber60 = BigInteger.Divide(tempmynumbertemptemp5Auto, BigInteger.Parse("100"));
             }
             else
             {
                 tempmynumbertemptemp5Auto = BigInteger.Multiply(BigInteger.Parse(tatalreput), BigInteger.Parse("25"));
-                tempmynumbertemptemp6Auto = BigInteger.Divide(tempmynumbertemptemp5Auto, BigInteger.Parse("100"));
+                tempmynumber60 = BigInteger.Divide(tempmynumbertemptemp5Auto, BigInteger.Parse("100"));
             }
         }
         else
         {
-            tempmynumbertemptemp6Auto = 0;
+            tempmynumber60 = 0;
         }
     }
     public void FuntimerExtra()

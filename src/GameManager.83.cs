@@ -159,7 +159,7 @@ public partial class GameManager : MonoBehaviour
         PlayerPrefs.SetString("operationsBenifit27", "400000000000000000000000");
         PlayerPrefs.SetString("operationsBenifit28", "600000000000000000000000");
 
-      for (int i = 1; i <= 30; i++)
+      for (int i = 1; i <= 42; i++)
       {
           PlayerPrefs.SetInt("mainonlyonelevel" + i, 0);
           PlayerPrefs.SetInt("maincurrentlevel" + i, 0);

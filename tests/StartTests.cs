@@ -31,14 +31,4 @@ public class StartTests : GameTest
         Host.Run(3f);
         NoErrors();
     }
-
-    [Fact]
-    public void TapEarns()
-    {
-        GameManager game = StartPlaying();
-        Run("wait 1");
-        string before = Pref("gamescore");
-        Run("tap");
-        System.Console.WriteLine(before + " -> " + Pref("gamescore") + " " + string.Join(";", Host.Errors));
-    }
 }

@@ -29,10 +29,12 @@ public class IncomeTests : GameTest
         StartPlaying();
         foreach ((int adReward, int bonus) in new[] { (0, 25), (1, 50) })
         {
-            // A later session with more per click and the donut boost saved.
+            // A later session with more per click and the donut boosts saved with two hours to run.
             PlayerPrefs.SetString("tatalreput", "100");
             PlayerPrefs.SetString("gamescore", "10000");
             PlayerPrefs.SetInt("donutMatchmoneyperclicktwohours", 1);
+            PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", 7200);
+            PlayerPrefs.SetInt("donutMatchterrotriestwohoursmoney", 7200);
             PlayerPrefs.SetInt("donutmatchwatchadreward", adReward);
             Start();
             Run("tap");
@@ -52,6 +54,7 @@ public class IncomeTests : GameTest
         StartPlaying();
         PlayerPrefs.SetString("territorytotal", "8");
         PlayerPrefs.SetInt("donutMatchmoneyterrotriestwohours", 1);
+        PlayerPrefs.SetInt("donutMatchterrotriestwohoursmoney", 7200);
         GameManager game = Start();
         Run("wait 3");
         Assert.Equal("10030", Pref("gamescore"));

@@ -65,13 +65,13 @@ public partial class GameManager : MonoBehaviour {
 	}
 	
 	public void commonlabelterritoryvalues() {
-		if(PlayerPrefs.GetInt("donutMatchmoneyperclicktwohours") == 1 && PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1) {
+		if(PlayerPrefs.GetInt("donutMatchmoneyterrotriestwohours") == 1 && PlayerPrefs.GetInt("magicmoneyterrotriestwohours") == 1) {
 			if(PlayerPrefs.GetInt("donutmatchwatchadreward") == 1) {
 				commonlabelterritoryvaluesone();
 			} else {
 				commonlabelterritoryvaluestwo();
 			}
-		} else if(PlayerPrefs.GetInt("donutMatchmoneyperclicktwohours") == 1) {
+		} else if(PlayerPrefs.GetInt("donutMatchmoneyterrotriestwohours") == 1) {
 			if(PlayerPrefs.GetInt("donutmatchwatchadreward") == 1) {
 				commonlabelterritoryvaluestwo();
 			} else {

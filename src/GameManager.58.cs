@@ -47,7 +47,7 @@ public partial class GameManager : MonoBehaviour
                     var rp = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice5")) * 2;
                     PlayerPrefs.SetString("reputationPrice5", rp.ToString());
                     reputationPrice[5].text = Calculations(PlayerPrefs.GetString("reputationPrice5"));
-                    PlayerPrefs.SetString("reputationBenifit5", "20OK");
+                    PlayerPrefs.SetString("reputationBenifit5", "200K");
                     AllGameCharacters[5].SetActive(true);
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4 )
                     {

@@ -289,7 +289,7 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString ("reputationPrice24", num19.ToString ());
 					reputationPrice [24].text = Calculations (PlayerPrefs.GetString ("reputationPrice24"));
 						
-					PlayerPrefs.SetString ("reputationBenifit24", "1ae");
+					PlayerPrefs.SetString ("reputationBenifit24", "1ad");
 					if (PlayerPrefs.GetInt ("bongBarValue0") == 4) {
 						if (PlayerPrefs.GetString ("reputationBenifit24").Contains ("Completed")) {
 							reputationBenifit [24].gameObject.GetComponent<Localize> ().Term = "Mission/completed";

@@ -75,9 +75,6 @@ public static class Loader
         Game.moreGamesPopup.AddComponent<NewGamePopUpScript>();
         Game.storewaitPopUp.AddComponent<DotAnimation>();
         Game.charactermovement.AddComponent<move>();
-        // The scene sizes these serialized bool arrays: one flag for each of the 29 sellers and territories.
-        Game.charmoveBool = new bool[29];
-        Game.newGamePopupBool = new bool[29];
         Game.watchAdpopup.AddComponent<nextads>();
         Game.MagicBallPopUp.AddComponent<spinbonusBtnActDeAct>();
         Game.fbi.AddComponent<spinbonusBtnActDeActFBI>();

@@ -64,14 +64,13 @@ public static class Loader
             anchor.SetActive(true);
         }
         // The prefabs the game instantiates, each with the effect script it carries.
-        Effect<destroythisobject1>(0);
-        Effect<destroythisobject>(1);
-        Effect<destroythisobject2>(2);
-        Effect<destroythisobject3>(3);
-        Effect<destroythisobject4>(4);
-        Effect<destroythisobjectBird>(5);
-        Effect<destroythisobject5>(6);
-        Game.labels[1].AddComponent<UILabel>();
+        Game.labels[0].AddComponent<destroythisobject1>();
+        Game.labels[1].AddComponent<destroythisobject>();
+        Game.labels[2].AddComponent<destroythisobject2>();
+        Game.labels[3].AddComponent<destroythisobject3>();
+        Game.labels[4].AddComponent<destroythisobject4>();
+        Game.labels[5].AddComponent<destroythisobjectBird>();
+        Game.labels[6].AddComponent<destroythisobject5>();
         Game.moreGamesPopup.AddComponent<NewGamePopUpScript>();
         Game.storewaitPopUp.AddComponent<DotAnimation>();
         Game.charactermovement.AddComponent<move>();
@@ -81,11 +80,6 @@ public static class Loader
         Host.Frame();
         // The app has just come to the foreground, as Unity tells the scripts after they start.
         Host.Pause(false);
-    }
-
-    static void Effect<T>(int index) where T : Component
-    {
-        Game.labels[index].AddComponent<T>();
     }
 
     /// <summary>SceneManager.LoadScene: demo_Scene is the phone mockup, added to what is there.</summary>

@@ -71,9 +71,11 @@ public class SceneScriptTests : GameTest
     public void FloatingLabelsRiseThenGo()
     {
         GameManager game = Start();
+        PlayerPrefs.SetString("likeDislikComment", "12345");
         GameObject[] copies = new GameObject[7];
         for (int i = 0; i < 7; i++) copies[i] = Object.Instantiate(game.labels[i], Vector3.zero, Quaternion.identity);
         Host.Run(0.3f);
+        Assert.Equal("$ 12.34K", copies[2].GetComponent<destroythisobject2>().perclick.text);
         Assert.True(copies[1].transform.position.y > 0f);
         Host.Run(0.2f);
         Assert.True(copies[1] == null);

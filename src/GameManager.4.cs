@@ -528,6 +528,78 @@ public partial class GameManager : MonoBehaviour
         fbiScene2.SetActive(true);
         CommonfbiWildcards();
     }
+    public void magicBallVideofbiearthReducedClick()
+    {
+        commonMagicboolnotsuccsee();
+        if (Prime31.AdMob.isRewardBasedAdReady())
+        {
+            Prime31.AdMob.showRewardBasedAd();
+            magicBallVideofbiearthReducedbool = true;
+        }
+        else if (Advertisement.IsReady("reducedfbi"))
+        {
+            var options = new ShowOptions { resultCallback = HandleShowResultfbiearthReduced };
+            Advertisement.Show("reducedfbi", options);
+        }
+        else
+        {
+            noAdPopUpCust.SetActive(true);
+        }
+    }
+    private void HandleShowResultfbiearthReduced(ShowResult result)
+    {
+        switch (result)
+        {
+            case ShowResult.Finished:
+                Debug.Log("Video completed.");
+                magicBallVideofbiearthReducedbool = true;
+                commonMagicboolsuccsee();
+                break;
+            case ShowResult.Skipped:
+                Debug.LogWarning("Video was skipped.");
+                adBufferTimer = 0;
+                break;
+            case ShowResult.Failed:
+                Debug.LogError("Video failed to show.");
+                break;
+        }
+    }
+    public void magicBallVideofbiearthDoubleClick()
+    {
+        commonMagicboolnotsuccsee();
+        if (Prime31.AdMob.isRewardBasedAdReady())
+        {
+            Prime31.AdMob.showRewardBasedAd();
+            magicBallVideofbiearthDoublebool = true;
+        }
+        else if (Advertisement.IsReady("doublefbi"))
+        {
+            var options = new ShowOptions { resultCallback = HandleShowResultfbiearthDouble };
+            Advertisement.Show("doublefbi", options);
+        }
+        else
+        {
+            noAdPopUpCust.SetActive(true);
+        }
+    }
+    private void HandleShowResultfbiearthDouble(ShowResult result)
+    {
+        switch (result)
+        {
+            case ShowResult.Finished:
+                Debug.Log("Video completed.");
+                magicBallVideofbiearthDoublebool = true;
+                commonMagicboolsuccsee();
+                break;
+            case ShowResult.Skipped:
+                Debug.LogWarning("Video was skipped.");
+                adBufferTimer = 0;
+                break;
+            case ShowResult.Failed:
+                Debug.LogError("Video failed to show.");
+                break;
+        }
+    }
     public void commonlabeloperationvalues()
     {
         if (PlayerPrefs.GetInt("magicmoneyoperationcapacitytwohours") == 1)

@@ -122,6 +122,30 @@ public class FbiTests : GameTest
     }
 
     [Fact]
+    public void VideoButtonsHalveThePenaltyAndDoubleTheReward()
+    {
+        var cases = new[]
+        {
+            (card: 1, video: "magicBallVideofbiearthReducedClick", button: "fbicardRedBtnclick", score: "6500", territory: "650", shown: "WatchAdRewardfbiReduced"),
+            (card: 2, video: "magicBallVideofbiearthDoubleClick", button: "fbicardGreenBtnclick", score: "15000", territory: "1500", shown: "WatchAdRewardfbiDouble"),
+        };
+        foreach (var c in cases)
+        {
+            PlayerPrefs.DeleteAll();
+            GameManager game = AtRaid();
+            Run("wait 0.5", "click FBIwaitPopUpClick");
+            Draw(c.card);
+            Run("click fbicard3click", "click " + c.video);
+            GameObject shown = (GameObject)typeof(GameManager).GetField(c.shown).GetValue(game);
+            Assert.True(shown.activeSelf);
+            Run("click " + c.button);
+            Assert.Equal(c.score, Pref("gamescore"));
+            Assert.Equal(c.territory, Pref("territorytotal"));
+        }
+        NoErrors();
+    }
+
+    [Fact]
     public void RaidLeftOpenResumesAtTheNextStart()
     {
         GameManager game = AtRaid();

@@ -251,6 +251,8 @@ public partial class GameManager : MonoBehaviour {
 		operationBool = false;
 		PlayerPrefs.SetInt("didtutorialfinish", 1);
 		PlayerPrefs.SetInt("tutorialPopUpClick", 0);
+		PlayerPrefs.SetInt("tutorialHand", 1);
+		PlayerPrefs.SetInt("tut8done", 1);
 	}
 
 	public void normaltutorialNoClick() {

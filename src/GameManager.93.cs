@@ -498,7 +498,7 @@ public partial class GameManager : MonoBehaviour
 			calimGiftOnce = false;
 		}
 
-		if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > 10002L && PlayerPrefs.GetInt("tutorialHand") == 0)
+		if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) > 10002L && (PlayerPrefs.GetInt("tutorialHand") == 0 || PlayerPrefs.GetInt("tutorialPopUpClick") == 1 && this.tutorialHand.activeSelf))
 		{
 			this.tutorialHand.SetActive(false);
 			PlayerPrefs.SetInt("tutorialHand", 1);

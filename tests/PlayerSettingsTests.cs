@@ -87,6 +87,39 @@ public class PlayerSettingsTests : GameTest, IDisposable
     }
 
     [Fact]
+    public void SkippedTutorialStaysSkippedPastTheStep4Score()
+    {
+        GameManager game = Start();
+        characterAnimation customers = UnityEngine.Object.FindObjectOfType(typeof(characterAnimation)) as characterAnimation;
+        Run("click languagePopUpClose", "click normaltutorialYesClick", "tap", "tap", "tap", "wait 1");
+        Assert.Equal("10003", Pref("gamescore"));
+        Assert.False(game.newTutorial4.activeSelf);
+        Assert.True(customers.customersone[0].activeSelf);
+        Run("tap");
+        Assert.Equal("10004", Pref("gamescore"));
+        NoErrors();
+    }
+
+    [Fact]
+    public void TutorialReplayFromSettingsRunsToTheEnd()
+    {
+        GameManager game = StartPlaying("20000");
+        PlayerPrefs.SetInt("tutorialHand", 1);
+        Run("click RankingClick", "click tutorialPopUpClick", "wait 1");
+        Assert.True(game.newTutorial3.activeSelf);
+        Assert.False(game.newTutorial4.activeSelf);
+        Run("click tutorial3CloseClick", "tap", "wait 0.3");
+        Assert.True(game.newTutorial4.activeSelf);
+        Assert.False(game.tutorialHand.activeSelf || game.bottom.activeSelf);
+        Run("click tutorial4CloseClick", "click tutorial5CloseClick", "click tutorial6CloseClick", "click tutorial7CloseClick", "click tutorial8CloseClick");
+        Assert.True(game.newTutorial9.activeSelf);
+        Run("click tutorial9CloseClick");
+        Assert.True(game.bottom.activeSelf);
+        Assert.Equal(0, PlayerPrefs.GetInt("tutorialPopUpClick"));
+        NoErrors();
+    }
+
+    [Fact]
     public void PlayerNameIsSavedAndAnEmptyOneRefused()
     {
         GameManager game = StartPlaying();

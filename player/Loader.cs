@@ -51,6 +51,10 @@ public static class Loader
             Game.BGS[floor].transform.parent = grid.transform;
         }
         grid.AddComponent<UICenterOnChild>();
+        // NGUI's UIRoot scales the UI to the screen (2 / its height): the arriving seller moves in its units.
+        GameObject uiRoot = new GameObject("UI Root");
+        Game.charactermovement1.transform.parent = uiRoot.transform;
+        uiRoot.transform.localScale = Vector3.one * (2f / Screen.height);
         // The sizes the scene gives the game's public arrays of plain values.
         Game.missionClickBool = new bool[18];
         Game.missionsClickTimer = new int[18];
@@ -136,6 +140,11 @@ public static class Loader
                 Component pressed = Host.Objects.SelectMany(Host.Components).OfType<MonoBehaviour>().First(c => c.GetType().Name == words[1]);
                 ((IPointerDownHandler)pressed).OnPointerDown(new PointerEventData(null));
                 Host.Drag(new Vector3(Number(words[2]), Number(words[3]), 0f));
+                Host.Frame();
+                break;
+            case "swipe":
+                Transform centred = ((GameObject)Field(rest)).transform;
+                centred.parent.GetComponent<UICenterOnChild>().CenterOn(centred);
                 Host.Frame();
                 break;
             case "wait":

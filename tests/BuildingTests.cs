@@ -25,8 +25,14 @@ public class BuildingTests : GameTest
         Run("wait 5");
         Assert.True(game.AllGameCharactersBubbles[0].activeSelf);
         Assert.False(game.AllGameCharactersBubbles[1].activeSelf);
-        ((UICenterOnChild)UnityEngine.Object.FindObjectOfType(typeof(UICenterOnChild))).CenterOn(game.BGS[1].transform);
-        Run("wait 1");
+        NoErrors();
+    }
+
+    [Fact]
+    public void ASwipeToAHigherFloorShowsItsSellersBubbles()
+    {
+        GameManager game = StartPlaying("100000000");
+        Run("click StudentClick", "click StudentClick", "click JunkieClick", "click charactermovementClose", "wait 1", "swipe BGS[1]", "wait 5");
         Assert.True(game.AllGameCharactersBubbles[1].activeSelf);
         Assert.False(game.AllGameCharactersBubbles[0].activeSelf);
         NoErrors();

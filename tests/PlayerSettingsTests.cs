@@ -1,14 +1,11 @@
 // Issue: language, tutorial, player name, settings and links, quit, ranking board.
-using System;
+using System.Diagnostics;
 using I2.Loc;
 using UnityEngine;
 using Xunit;
 
-public class PlayerSettingsTests : GameTest, IDisposable
+public class PlayerSettingsTests : GameTest
 {
-    // The language is the plug-in's own static state, not a saved value: put it back for the next test.
-    public void Dispose() => LocalizationManager.CurrentLanguage = "English";
-
     [Fact]
     public void LanguageChoiceSetsTheLanguageAndTheLabelsFollow()
     {
@@ -36,6 +33,18 @@ public class PlayerSettingsTests : GameTest, IDisposable
         Assert.EndsWith(" / HR", game.OperationsBenifit[0].text);
         Assert.EndsWith(" / CAP", game.OperationsBenifit[1].text);
         NoErrors();
+    }
+
+    [Fact]
+    public void LanguageChosenBeforeARestartIsSpokenAfterIt()
+    {
+        StartPlaying();
+        Run("click frenchClick", "quit");
+        // Opening the app again is a new process: the start on the saved game.
+        Process start = Process.Start(new ProcessStartInfo("dotnet", new[] { typeof(Loader).Assembly.Location, "click OperationsClick", "label OperationsBenifit[0]" }) { RedirectStandardOutput = true });
+        string printed = start.StandardOutput.ReadToEnd();
+        start.WaitForExit();
+        Assert.Contains(" / heure", printed);
     }
 
     [Fact]

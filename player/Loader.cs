@@ -1,5 +1,5 @@
-// Does Unity's part for this game: builds the objects its scene would hold, loads the phone
-// mockup scene when the game asks for it, and carries out the start's commands on them.
+// Does Unity's part for this game: builds the objects its scene would hold, loads and unloads the
+// phone mockup scene when the game asks for it, and carries out the start's commands on them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,6 +25,7 @@ public static class Loader
         typeof(characterAnimation), typeof(AdViewTest), typeof(SpinWheel), typeof(SpinWheelSubBonus), typeof(birdArrival),
     };
 
+    static List<GameObject> mockup = new List<GameObject>();
     static Dictionary<string, string> lastPrefs = new Dictionary<string, string>();
     static Dictionary<GameObject, bool> lastActive = new Dictionary<GameObject, bool>();
     static int lastError;
@@ -34,8 +35,10 @@ public static class Loader
     {
         Host.Reset();
         Host.SceneLoader = LoadScene;
+        Host.SceneUnloader = UnloadScene;
         WorldClockServer.StartIfNeeded();
         Phone = null;
+        mockup.Clear();
         lastActive.Clear();
         lastError = 0;
         GameObject root = new GameObject("GameManager");
@@ -98,6 +101,7 @@ public static class Loader
     /// <summary>The demo_Scene objects: the phone mockup, its lock and its back camera.</summary>
     public static phoneCustomizeScript LoadPhoneMockup()
     {
+        GameObject[] before = Host.Objects.ToArray();
         GameObject phone = new GameObject("PhoneMockup");
         Phone = phone.AddComponent<phoneCustomizeScript>();
         Canvas canvas = new GameObject("Canvas").AddComponent<Canvas>();
@@ -106,7 +110,22 @@ public static class Loader
         phoneLock.AddComponent<lockMovement_script>().myCanvas = canvas;
         GameObject cameraBack = new GameObject("CameraBack");
         cameraBack.AddComponent<cameraBackMovement_script>().myCanvas = canvas;
+        mockup.AddRange(Host.Objects.Except(before));
         return Phone;
+    }
+
+    /// <summary>SceneManager.UnloadSceneAsync: demo_Scene's objects go.</summary>
+    static void UnloadScene(string name)
+    {
+        if (name == "demo_Scene")
+        {
+            foreach (GameObject part in mockup)
+            {
+                UnityEngine.Object.Destroy(part);
+            }
+            mockup.Clear();
+            Phone = null;
+        }
     }
 
     /// <summary>Carries out one command of the start and returns what it changed.</summary>
@@ -155,7 +174,8 @@ public static class Loader
                 Changes();
                 return string.Join("\n", Host.Prefs().Where(p => rest.Length == 0 || p.Key == rest).Select(p => p.Key + " = " + p.Value));
             case "label":
-                return rest + " = " + ((UILabel)Field(rest)).text;
+                object shown = Field(rest);
+                return rest + " = " + (shown is UILabel label ? label.text : ((UnityEngine.UI.Text)shown).text);
             case "quit":
                 Application.Quit();
                 break;
@@ -188,12 +208,15 @@ public static class Loader
         Debug.LogError("SendMessage " + handler + " has no receiver!");
     }
 
-    /// <summary>A GameManager field by name, an array entry as name[i].</summary>
+    /// <summary>A field by name on the placed components, GameManager first; an array entry as name[i].</summary>
     static object Field(string name)
     {
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         int bracket = name.IndexOf('[');
-        FieldInfo field = typeof(GameManager).GetField(bracket < 0 ? name : name.Substring(0, bracket), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-        object value = field.GetValue(Game);
+        string fieldName = bracket < 0 ? name : name.Substring(0, bracket);
+        MonoBehaviour owner = new MonoBehaviour[] { Game }.Concat(Host.Objects.SelectMany(Host.Components).OfType<MonoBehaviour>()).FirstOrDefault(c => c.GetType().GetField(fieldName, all) != null);
+        if (owner == null) throw new ArgumentException("no field " + fieldName + " on the placed components");
+        object value = owner.GetType().GetField(fieldName, all).GetValue(owner);
         return bracket < 0 ? value : ((Array)value).GetValue(int.Parse(name.Substring(bracket + 1).TrimEnd(']')));
     }
 

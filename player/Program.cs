@@ -1,5 +1,6 @@
 // The start: loads the game as its scene would hold it, then runs each command (one a program
-// argument, or one a line of standard input) and prints what it changed.
+// argument, or one a line of standard input) and prints what it changed, or the error of a command
+// that could not be carried out.
 using System;
 using UnityEngine;
 
@@ -32,7 +33,14 @@ public static class Program
     {
         if (command.Trim().Length == 0) return true;
         Console.WriteLine("> " + command);
-        Console.WriteLine(Loader.Run(command));
+        try
+        {
+            Console.WriteLine(Loader.Run(command));
+        }
+        catch (Exception e)
+        {
+            Console.WriteLine("  error: " + e.Message);
+        }
         return !Host.QuitRequested;
     }
 }

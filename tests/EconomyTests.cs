@@ -150,6 +150,25 @@ public class EconomyTests : GameTest
     }
 
     [Fact]
+    public void BackFromThePhoneShowsTheGameThatEarnsAndCatchesUpAgain()
+    {
+        GameManager game = StartPlaying("1000");
+        Run("wait 61", "click TeritoryClick", "click MoscowRussiaClick", "click BackToGame_func", "click TeritoryClose");
+        Assert.True(game.mainPanel.activeSelf);
+        int score = int.Parse(Pref("gamescore"));
+        Run("tap");
+        Assert.Equal(score + 1, int.Parse(Pref("gamescore")));
+        Run("pause");
+        PlayerPrefs.SetString("sysString", DateTime.Now.AddMinutes(-10).ToBinary().ToString());
+        Run("resume");
+        Assert.Equal("11", Pref("earnedvalue"));
+
+        Run("click NewGameIcon0Click");
+        Assert.Single(Host.Objects, o => o.name == "PhoneMockup");
+        NoErrors();
+    }
+
+    [Fact]
     public void FarmFillsEachMinuteCatchesUpTheTimeAwayAndIsCollected()
     {
         GameManager game = StartPlaying("1000");

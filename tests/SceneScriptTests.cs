@@ -21,6 +21,26 @@ public class SceneScriptTests : GameTest
     }
 
     [Fact]
+    public void PhoneMockupOpensLaidOutAndItsButtonsStepTheSelectors()
+    {
+        StartPlaying("1000");
+        Run("click TeritoryClick", "click MoscowRussiaClick");
+        phoneCustomizeScript phone = Loader.Phone;
+        Assert.Contains("currentWidth_text = 1", Run("label currentWidth_text"));
+        Assert.Equal(new Vector2(300, 540), phone.screensize_rect.sizeDelta);
+
+        Run("drag lockMovement_script 444 1440", "click WidthChange_func", "click ScreensizeHeightChange_func");
+        Assert.Contains("currentWidth_text = 2", Run("label currentWidth_text"));
+        Assert.Contains("currentScreensizeHeight_text = 2", Run("label currentScreensizeHeight_text"));
+        Assert.Equal(new Vector2(320, 580), phone.screensize_rect.sizeDelta);
+        Assert.Equal(206.5f, lockMovement_script.ins.frontLock_gm.transform.localPosition.x, 3);
+
+        Run("click WidthChange_func", "click WidthChange_func");
+        Assert.Contains("currentWidth_text = 1", Run("label currentWidth_text"));
+        NoErrors();
+    }
+
+    [Fact]
     public void LockAndBackCameraFollowTheDragWithinTheirRanges()
     {
         Start();

@@ -19,6 +19,7 @@ namespace UnityEngine
         public static readonly List<string> Calls = new List<string>();
         public static bool QuitRequested;
         public static Action<string, LoadSceneMode> SceneLoader;
+        public static Action<string> SceneUnloader;
 
         static readonly List<GameObject> scene = new List<GameObject>();
         static readonly List<MonoBehaviour> updatables = new List<MonoBehaviour>();

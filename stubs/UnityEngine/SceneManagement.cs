@@ -1,5 +1,5 @@
-// Stand-in for Unity's SceneManager: LoadScene hands the scene to the host's loader
-// (Host.SceneLoader), or logs it when no loader is set. Scenes are not files here.
+// Stand-in for Unity's SceneManager: LoadScene and UnloadSceneAsync hand the scene to the host's
+// loader (Host.SceneLoader, Host.SceneUnloader), or log it when none is set. Scenes are not files here.
 namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
@@ -13,6 +13,12 @@ namespace UnityEngine.SceneManagement
             if (mode == LoadSceneMode.Single) Time.LevelLoaded();
             if (Host.SceneLoader != null) Host.SceneLoader(sceneName, mode);
             else Debug.Log("LoadScene " + sceneName + " (" + mode + ")");
+        }
+
+        public static void UnloadSceneAsync(string sceneName)
+        {
+            if (Host.SceneUnloader != null) Host.SceneUnloader(sceneName);
+            else Debug.Log("UnloadSceneAsync " + sceneName);
         }
     }
 }

@@ -45,11 +45,10 @@ public class BuildingTests : GameTest
         game.mainPanel.SetActive(true);
         Run("click NewGameIcon0Click");
         Assert.Equal("1", Pref("territoriesLevel0"));
-        Loader.Phone = null;
-        game.mainPanel.SetActive(true);
-        Run("click NewGameIcon0Click");
+        Run("click BackToGame_func", "click NewGameIcon0Click");
         Assert.Equal("1", Pref("territoriesLevel0"));
         Assert.NotNull(Loader.Phone);
+        Assert.Single(Host.Objects, o => o.name == "PhoneMockup");
         Assert.Equal(1, PlayerPrefs.GetInt("ss_number"));
         Assert.False(game.mainPanel.activeSelf);
         NoErrors();

@@ -162,9 +162,6 @@ public class EconomyTests : GameTest
         PlayerPrefs.SetString("sysString", DateTime.Now.AddMinutes(-10).ToBinary().ToString());
         Run("resume");
         Assert.Equal("11", Pref("earnedvalue"));
-
-        Run("click NewGameIcon0Click");
-        Assert.Single(Host.Objects, o => o.name == "PhoneMockup");
         NoErrors();
     }
 

@@ -31,6 +31,8 @@ public class CountDownTimer : MonoBehaviour
 
     public bool newGamePopupNoValue = false;
 
+    private bool wasPaused = true;
+
     private void Awake()
     {
         instance = this;
@@ -62,14 +64,16 @@ public class CountDownTimer : MonoBehaviour
     {
         if (isGamePause)
         {
+            wasPaused = true;
             GoToMinimize();
         }
     }
 
     void OnApplicationFocus(bool isGameFocus)   // called when player clicked home button or lock screen or language change to maximize
     {
-        if (isGameFocus)
+        if (isGameFocus && wasPaused)
         {
+            wasPaused = false;
             GoToMaximize();
         }
     }

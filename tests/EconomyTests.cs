@@ -179,13 +179,19 @@ public class EconomyTests : GameTest
         PlayerPrefs.SetString("sysString", DateTime.Now.AddMinutes(-10).ToBinary().ToString());
         Run("resume");
         Assert.Equal("11", Pref("earnedvalue"));
+        // Two minutes counted by the farm, then focus lost and regained without a pause.
+        Run("wait 120");
+        PlayerPrefs.SetString("sysString", DateTime.Now.AddMinutes(-2).ToBinary().ToString());
+        Host.Focus(false);
+        Host.Focus(true);
+        Assert.Equal("13", Pref("earnedvalue"));
 
         Run("click FarmClick");
         Assert.True(game.farm.activeSelf);
-        Assert.Equal("$ 11 / 100", game.farmTotalCapacity.text);
+        Assert.Equal("$ 13 / 100", game.farmTotalCapacity.text);
         Run("click collectFarmClick");
         Assert.False(game.farm.activeSelf);
-        Assert.Equal("1011", Pref("gamescore"));
+        Assert.Equal("1013", Pref("gamescore"));
         Assert.Equal("0", Pref("earnedvalue"));
         NoErrors();
     }

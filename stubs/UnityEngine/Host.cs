@@ -82,6 +82,13 @@ namespace UnityEngine
                 if (!b.destroyed) Call(b, b.life.Focus, !paused);
         }
 
+        /// <summary>The app loses (false) or regains (true) focus without a pause, as under an overlay.</summary>
+        public static void Focus(bool focused)
+        {
+            foreach (MonoBehaviour b in LiveBehaviours().Where(b => b.go.activeInHierarchy).ToArray())
+                if (!b.destroyed) Call(b, b.life.Focus, focused);
+        }
+
         /// <summary>A touch on that object for one frame (raycasts hit it); the next frame the button is up.</summary>
         public static void Tap(GameObject target)
         {

@@ -17,6 +17,8 @@ public class CountDownTimer13 : MonoBehaviour
 
     public bool activatetimer = false;
 
+    private bool pendingRestore = true;
+
     private void Awake()
     {
         instance = this;
@@ -55,13 +57,15 @@ public class CountDownTimer13 : MonoBehaviour
         if (isGamePause)
         {
             GoToMinimize();
+            pendingRestore = true;
         }
     }
 
     void OnApplicationFocus(bool isGameFocus)   // called when player clicked home button or lock screen or language change to maximize
     {
-        if (isGameFocus)
+        if (isGameFocus && pendingRestore)
         {
+            pendingRestore = false;
             GoToMaximize();
         }
     }

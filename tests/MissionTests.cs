@@ -133,12 +133,18 @@ public class MissionTests : GameTest
         Ready(1);
         Run("click missionsclaimReward", "click missionsClick");
         Assert.True(game.missionWaitObject.activeSelf);
+        // The claim stamped 30 s ago; 30 s counted, then focus lost and regained without a pause.
+        PlayerPrefs.SetString("sysStringmissionNextbuffer", System.DateTime.Now.AddSeconds(-30).ToBinary().ToString());
+        Run("wait 30");
+        Host.Focus(false);
+        Host.Focus(true);
+        Assert.InRange(PlayerPrefs.GetInt("missionNexttimerbuffer"), 28, 30);
         Run("click missionsClose");
         Taps(151);
         Run("wait 1");
         Assert.Equal(0, PlayerPrefs.GetInt("completedmission2task1"));
 
-        Run("wait 60", "click missionsClick");
+        Run("wait 30", "click missionsClick");
         Assert.Equal(0, PlayerPrefs.GetInt("missionNexttimerbuffer"));
         Assert.True(game.missionsmission.activeSelf);
         Assert.False(game.missionWaitObject.activeSelf);

@@ -66,6 +66,7 @@ public class CountDownTimer8 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicterrotriestwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyterrotriestwohours", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

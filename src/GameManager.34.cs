@@ -82,6 +82,7 @@ public partial class GameManager : MonoBehaviour
 				}
 				else
 				{
+					if (this.interstitialAd != null) this.interstitialAd.Dispose();
 					var interstitialAd = new InterstitialAd("FB_INTERSTITIAL_PLACEMENT_ID");
 					this.interstitialAd = interstitialAd;
 					interstitialAd.Register(gameObject);
@@ -188,6 +189,7 @@ public partial class GameManager : MonoBehaviour
 			}
 			else
 			{
+				if (this.interstitialAd != null) this.interstitialAd.Dispose();
 				var interstitialAd = new InterstitialAd("FB_INTERSTITIAL_PLACEMENT_ID");
 				this.interstitialAd = interstitialAd;
 				interstitialAd.Register(gameObject);

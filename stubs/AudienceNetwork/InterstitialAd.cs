@@ -1,12 +1,12 @@
 // Stand-in for Facebook Audience Network's InterstitialAd. There is never an ad to fill here:
 // LoadAd records itself and at once calls InterstitialAdDidFailWithError("no fill"), so the
-// game's own fallback runs; Show() shows nothing and returns false.
+// game's own fallback runs; Show() shows nothing and returns false; Dispose records itself.
 using System;
 using UnityEngine;
 
 namespace AudienceNetwork
 {
-    public class InterstitialAd
+    public class InterstitialAd : IDisposable
     {
         public const string NoFillError = "no fill";
 
@@ -36,6 +36,11 @@ namespace AudienceNetwork
         {
             Host.Record("InterstitialAd.Show " + placementId);
             return false;
+        }
+
+        public void Dispose()
+        {
+            Host.Record("InterstitialAd.Dispose " + placementId);
         }
     }
 }

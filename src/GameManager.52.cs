@@ -34,6 +34,20 @@ public partial class GameManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Sets every pending flag back to 0 so only the stage about to be marked stays pending.
+	/// </summary>
+	private void ClearPendingRestarts()
+	{
+		for (int i = 1; i < 37; i++)
+		{
+			if (PlayerPrefs.GetInt("restartYes" + i + "Click") == 1)
+			{
+				PlayerPrefs.SetInt("restartYes" + i + "Click", 0);
+			}
+		}
+	}
+
+	/// <summary>
 	/// Shows the shared confirmation pop-up and marks stage 1 as pending; no reset happens until
 	/// ResetYesClick runs. Across this class the flag holds 0 for none or cancelled, 1 for pending
 	/// and 2 for a confirmed restart.
@@ -44,6 +58,7 @@ public partial class GameManager : MonoBehaviour
 		// The key is "restartYes" plus the stage number plus "Click", the same pattern
 		// ResetNoClick rebuilds in its loop, so a key spelled differently here would never be
 		// cleared on cancel.
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes1Click", 1);
 		// Every restart button sends this same event name, so analytics counts requests without
 		// telling the stages apart.
@@ -51,12 +66,13 @@ public partial class GameManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Nothing here clears stage 1's flag, so pressing two restart buttons before answering leaves
-	/// both flags at 1 at the same time.
+	/// Other pending flags are cleared first, so pressing two restart buttons before answering
+	/// leaves only the last stage's flag at 1.
 	/// </summary>
 	public void restart2Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes2Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -64,6 +80,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart3Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes3Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -71,6 +88,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart4Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes4Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -78,6 +96,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart5Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes5Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -85,6 +104,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart6Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes6Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -96,6 +116,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart7Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes7Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -103,6 +124,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart8Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes8Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -110,6 +132,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart9Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes9Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -117,6 +140,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart10Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes10Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -124,6 +148,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart11Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes11Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -131,6 +156,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart12Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes12Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -138,6 +164,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart13Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes13Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -145,6 +172,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart14Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes14Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -152,6 +180,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart15Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes15Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -163,6 +192,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart16Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes16Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -170,6 +200,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart17Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes17Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -177,6 +208,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart18Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes18Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -184,6 +216,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart19Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes19Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -191,6 +224,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart20Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes20Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -198,6 +232,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart21Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes21Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -205,6 +240,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart22Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes22Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -212,6 +248,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart23Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes23Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -219,6 +256,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart24Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes24Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -226,6 +264,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart25Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes25Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -233,6 +272,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart26Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes26Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -240,6 +280,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart27Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes27Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -247,6 +288,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart28Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes28Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -254,6 +296,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart29Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes29Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -261,6 +304,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart30Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes30Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -268,6 +312,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart31Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes31Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -275,6 +320,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart32Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes32Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -282,6 +328,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart33Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes33Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -289,6 +336,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart34Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes34Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -296,6 +344,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart35Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes35Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}
@@ -307,6 +356,7 @@ public partial class GameManager : MonoBehaviour
 	public void restart36Click()
 	{
 		restartGameYesNoPopUp.SetActive(true);
+		ClearPendingRestarts();
 		PlayerPrefs.SetInt("restartYes36Click", 1);
 		Analytics.CustomEvent("restart.earth");
 	}

@@ -52,6 +52,20 @@ public class PrestigeTests : GameTest
     }
 
     [Fact]
+    public void ARestartLeftOpenAtQuitIsNotGrantedWithTheNextOne()
+    {
+        StartPlaying("2000000000000");
+        PlayerPrefs.SetInt("tutorialHand", 1);
+        Run("click promtAtBongPopup", "click restart35Click", "quit");
+        Start();
+        PlayerPrefs.SetString("gamescore", "3000000000000000");
+        Run("click promtAtBongPopup", "click restart20Click", "click ResetYesClick");
+        Assert.Equal(15, PlayerPrefs.GetInt("totalbongs"));
+        Assert.Equal(0, PlayerPrefs.GetInt("restart35Click"));
+        NoErrors();
+    }
+
+    [Fact]
     public void PanelLocksBelowTheTargetOffersClaimedTiersLastAndCancelResetsNothing()
     {
         GameManager game = StartPlaying("500000000000");

@@ -316,8 +316,8 @@ public partial class GameManager : MonoBehaviour
                                 deal7.SetActive(false);
                                 deal8.SetActive(false);
                                 deal9.SetActive(true);
-                                deal9normal.SetActive(true);
-                                deal9noauto.SetActive(false);
+                                deal9normal.SetActive(false);
+                                deal9noauto.SetActive(true);
                                 deal10.SetActive(false);
                                 specialDealLabel.gameObject.GetComponent<I2.Loc.Localize>().Term = "Deals/twospecialdeals";
                             }
@@ -601,8 +601,8 @@ public partial class GameManager : MonoBehaviour
                             deal7.SetActive(false);
                             deal8.SetActive(false);
                             deal9.SetActive(true);
-                            deal9normal.SetActive(true);
-                            deal9noauto.SetActive(false);
+                            deal9normal.SetActive(false);
+                            deal9noauto.SetActive(true);
                             deal10.SetActive(false);
                             specialDealLabel.gameObject.GetComponent<I2.Loc.Localize>().Term = "Deals/twospecialdeals";
                         }
@@ -666,7 +666,10 @@ public partial class GameManager : MonoBehaviour
                 }
 
 
-                PlayerPrefs.SetInt("specialdealofferonetimechristmas", 1);
+                if (PlayerPrefs.GetInt("showchristmasdeal") == 1)
+                {
+                    PlayerPrefs.SetInt("specialdealofferonetimechristmas", 1);
+                }
             }
             else
             {

@@ -181,18 +181,21 @@ public class lockMovement_script : MonoBehaviour,IPointerDownHandler
                 switch(phoneWidth_int)
                     {
                     case 1:
-                    frontLock_rect.localPosition=new Vector2(197f,frontLock_rect.localPosition.y);
-                    backLock_rect.localPosition=new Vector2(-197f,frontLock_rect.localPosition.y);
+                    frontLock_gm.transform.position=new Vector2(-0.56f,frontLock_gm.transform.position.y);
+                    backLock_gm.transform.position=new Vector2(0.56f,frontLock_gm.transform.position.y);
+                    sideLock_gm.transform.position=new Vector2(0f,frontLock_gm.transform.position.y);
                     break;
 
                     case 2:
-                    frontLock_rect.localPosition=new Vector2(206.5f,frontLock_rect.localPosition.y);
-                    backLock_rect.localPosition=new Vector2(-206.5f,frontLock_rect.localPosition.y);
+                    frontLock_gm.transform.position=new Vector2(-0.52f,frontLock_gm.transform.position.y);
+                    backLock_gm.transform.position=new Vector2(0.52f,frontLock_gm.transform.position.y);
+                    sideLock_gm.transform.position=new Vector2(0f,frontLock_gm.transform.position.y);
                     break;
 
                     case 3:
-                    frontLock_rect.localPosition=new Vector2(216.5f,frontLock_rect.localPosition.y);
-                    backLock_rect.localPosition=new Vector2(-216.5f,frontLock_rect.localPosition.y);
+                    frontLock_gm.transform.position=new Vector2(-0.48f,frontLock_gm.transform.position.y);
+                    backLock_gm.transform.position=new Vector2(0.48f,frontLock_gm.transform.position.y);
+                    sideLock_gm.transform.position=new Vector2(0f,frontLock_gm.transform.position.y);
                     break;
                     }
             }

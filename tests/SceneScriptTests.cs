@@ -33,7 +33,7 @@ public class SceneScriptTests : GameTest
         Assert.Contains("currentWidth_text = 2", Run("label currentWidth_text"));
         Assert.Contains("currentScreensizeHeight_text = 2", Run("label currentScreensizeHeight_text"));
         Assert.Equal(new Vector2(320, 580), phone.screensize_rect.sizeDelta);
-        Assert.Equal(206.5f, lockMovement_script.ins.frontLock_gm.transform.localPosition.x, 3);
+        Assert.Equal(-0.52f, lockMovement_script.ins.frontLock_gm.transform.position.x, 3);
 
         Run("click WidthChange_func", "click WidthChange_func");
         Assert.Contains("currentWidth_text = 1", Run("label currentWidth_text"));
@@ -61,7 +61,7 @@ public class SceneScriptTests : GameTest
 
         phone.currentWidth_int = 3;
         phoneLock.PhoneWidthChanged_func();
-        Assert.Equal(216.5f, phoneLock.frontLock_gm.transform.localPosition.x, 3);
+        Assert.Equal(-0.48f, phoneLock.frontLock_gm.transform.position.x, 3);
 
         // World (1.2, 2.0) is inside the back camera's range; (2.5, 0) is outside it.
         cameraBackMovement_script back = Object.FindObjectOfType(typeof(cameraBackMovement_script)) as cameraBackMovement_script;

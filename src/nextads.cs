@@ -14,6 +14,7 @@ public class nextads : MonoBehaviour
 
         deactive.SetActive(true);
         StartCoroutine(moonActivate(5));
+        CancelInvoke("show");
         InvokeRepeating("show", 1f,1F);
         showtimer = 5;
     }

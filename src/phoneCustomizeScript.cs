@@ -103,8 +103,8 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 					} else if (currentScreensizeWidth_int == 3) {
 						screensize_rect.sizeDelta = new Vector2(380, 620);
 					}
-					cameraFront_rect.localPosition = new Vector2(-68, 334);
-					speakerFront_rect.localPosition = new Vector2(0.5f, 333);
+					cameraFront_rect.localPosition = new Vector2(-68, 338);
+					speakerFront_rect.localPosition = new Vector2(0.5f, 337);
 					homebutton_rect.localPosition = new Vector2(0, -338);
 				}
 			}
@@ -384,7 +384,7 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 					} else if (currentScreensizeWidth_int == 3) {
 						screensize_rect.sizeDelta = new Vector2(400, 550);
 					}
-					cameraFront_rect.localPosition = new Vector2(-68, 321);
+					cameraFront_rect.localPosition = new Vector2(-68, 320);
 					speakerFront_rect.localPosition = new Vector2(0.5f, 320);
 					homebutton_rect.localPosition = new Vector2(0, -321);
 				}
@@ -401,7 +401,7 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 					}
 					cameraFront_rect.localPosition = new Vector2(-68, 330);
 					speakerFront_rect.localPosition = new Vector2(0.5f, 330);
-					homebutton_rect.localPosition = new Vector2(0, -330);
+					homebutton_rect.localPosition = new Vector2(0, -331);
 				}
 			}
 
@@ -727,7 +727,7 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 					cameraFront_rect.localPosition = new Vector2(-68, 335);
 
 					//스피커 전면 위치도 세로 기준으로 조정
-					speakerFront_rect.localPosition = new Vector2(0.5f, 334);
+					speakerFront_rect.localPosition = new Vector2(0.5f, 335);
 
 					homebutton_rect.localPosition = new Vector2(0, -335);
 				}
@@ -744,7 +744,7 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 						screensize_rect.sizeDelta = new Vector2(380, 615);
 					}
 					cameraFront_rect.localPosition = new Vector2(-68, 345);
-					speakerFront_rect.localPosition = new Vector2(0.5f, 344);
+					speakerFront_rect.localPosition = new Vector2(0.5f, 345);
 					homebutton_rect.localPosition = new Vector2(0, -345);
 				}
 
@@ -1082,8 +1082,8 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 					} else if (currentScreensizeWidth_int == 3) {
 						screensize_rect.sizeDelta = new Vector2(400, 555);
 					}
-					cameraFront_rect.localPosition = new Vector2(-68, 321);
-					speakerFront_rect.localPosition = new Vector2(0.5f, 320);
+					cameraFront_rect.localPosition = new Vector2(-68, 330);
+					speakerFront_rect.localPosition = new Vector2(0.5f, 330);
 					homebutton_rect.localPosition = new Vector2(0, -330);
 				}
 
@@ -1663,8 +1663,8 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 					} else if (currentScreensizeWidth_int == 3) {
 						screensize_rect.sizeDelta = new Vector2(400, 660);
 					}
-					cameraFront_rect.localPosition = new Vector2(-68, 364 + 0.5f);
-					speakerFront_rect.localPosition = new Vector2(0.5f, 364 + 0.5f);
+					cameraFront_rect.localPosition = new Vector2(-68, 363 + 0.5f);
+					speakerFront_rect.localPosition = new Vector2(0.5f, 363 + 0.5f);
 					homebutton_rect.localPosition = new Vector2(0, -364.5f);
 				}
 			}
@@ -1869,7 +1869,7 @@ public partial class phoneCustomizeScript : MonoBehaviour {
 						screensize_rect.sizeDelta = new Vector2(420, 660);
 					}
 					cameraFront_rect.localPosition = new Vector2(-68, 363 + 0.5f);
-					speakerFront_rect.localPosition = new Vector2(0.5f, 364 + 0.5f);
+					speakerFront_rect.localPosition = new Vector2(0.5f, 363 + 0.5f);
 					homebutton_rect.localPosition = new Vector2(0, -364.5f);
 				}
 			}

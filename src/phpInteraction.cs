@@ -99,6 +99,10 @@ public class phpInteraction : MonoBehaviour
 
         Debug.Log(check.text);
         string str = check.text;
+        bool fetchFailed = !string.IsNullOrEmpty(check.error) || string.IsNullOrEmpty(str);
+        check.Dispose();
+        if (fetchFailed)
+            yield break;
         tempvaluestrings = str.Split(',');
         for (int i = 0; i < tempvaluestrings.Length; i++)
             tempvaluestrings[i] = tempvaluestrings[i].Trim();

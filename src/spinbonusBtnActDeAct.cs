@@ -19,6 +19,10 @@ public class spinbonusBtnActDeAct : MonoBehaviour
         InvokeRepeating("show", 1f,1F);
         showtimer = 1;
     }
+    void OnDisable()
+    {
+        CancelInvoke("show");
+    }
     IEnumerator moonActivate(float wait)
     {
         yield return new WaitForSeconds(wait);

@@ -16,6 +16,7 @@ public class spinbonusBtnActDeActFBI : MonoBehaviour
         deactive.SetActive(true);
         active.SetActive(false);
         StartCoroutine(moonActivate(2));
+        CancelInvoke("show");
         InvokeRepeating("show", 1f,1F);
         showtimer = 2;
     }

@@ -94,6 +94,7 @@ public class CountDownTimer1 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("watchadtimerbuffer", counterValue);
+        PlayerPrefs.SetString("sysStringwatchadbuffer", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

@@ -74,6 +74,7 @@ public class CountDownTimer10 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("magicdoublebalance", counterValue);
+        PlayerPrefs.SetString("sysStringmagicdoublebalance", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
 

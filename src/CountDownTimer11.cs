@@ -78,6 +78,7 @@ public class CountDownTimer11 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("donutMatchterrotriestwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringdonutMatchmoneyterrotriestwohours", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

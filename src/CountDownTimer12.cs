@@ -80,6 +80,7 @@ public class CountDownTimer12 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("donutMatchperclicktwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringdonutMatchmoneyperclicktwohours", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

@@ -73,6 +73,7 @@ public class CountDownTimer14 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("magicoperationhourmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyoperationhour", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

@@ -75,6 +75,7 @@ public class CountDownTimer15 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("magicoperationcapacitytwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyoperationcapacitytwohours", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

@@ -77,6 +77,7 @@ public class CountDownTimer16 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("magicoperationhourtwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyoperationhourtwohours", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

@@ -74,6 +74,7 @@ public class CountDownTimer17 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("magicgaingems", counterValue);
+        PlayerPrefs.SetString("sysStringmagicgaingems", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

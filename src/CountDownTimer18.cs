@@ -88,6 +88,7 @@ public class CountDownTimer18 : MonoBehaviour
         counterValue -= 1;
 
         PlayerPrefs.SetInt("magicAdsLimit", counterValue);
+        PlayerPrefs.SetString("sysStringmagicAdsLimit", System.DateTime.Now.ToBinary().ToString());
 
         StartCoroutine("StartCounter");
     }

@@ -83,6 +83,7 @@ public class CountDownTimer3 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("watchadtimer", counterValue);
+        PlayerPrefs.SetString("sysStringwatchad", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

@@ -65,6 +65,7 @@ public class CountDownTimer4 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("customizewatchadtimer", counterValue);
+        PlayerPrefs.SetString("sysStringcustomizewatchad", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

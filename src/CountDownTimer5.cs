@@ -65,6 +65,7 @@ public class CountDownTimer5 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("autoactivateclicker", counterValue);
+        PlayerPrefs.SetString("sysStringautoclickeractivate", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

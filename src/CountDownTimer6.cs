@@ -65,6 +65,7 @@ public class CountDownTimer6 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicterrotriesmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyterrotries", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

@@ -65,6 +65,7 @@ public class CountDownTimer7 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicperclickmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyperclick", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

@@ -69,6 +69,7 @@ public class CountDownTimer9 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicperclicktwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyperclicktwohours", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

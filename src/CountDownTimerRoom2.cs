@@ -86,6 +86,7 @@ public class CountDownTimerRoom2 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("specialfoodtimer", counterValue);
+        PlayerPrefs.SetString("sysStringSpecialfood", System.DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

@@ -1,4 +1,4 @@
-// Issue: the auto clickers.
+// The auto clickers.
 using System.Numerics;
 using UnityEngine;
 using Xunit;

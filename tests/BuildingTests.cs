@@ -1,4 +1,4 @@
-// Issue: the building's floors and characters, the more-games icons and the live event.
+// The building's floors and characters, the more-games icons and the live event.
 using System;
 using UnityEngine;
 using Xunit;

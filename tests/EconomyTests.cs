@@ -1,4 +1,4 @@
-// Issue: sellers, territories, operations and the farm.
+// Sellers, territories, operations and the farm.
 using System;
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// Issue: the FBI raid card game opens at the drawn threshold, settles each card and resumes.
+// The FBI raid card game opens at the drawn threshold, settles each card and resumes.
 using UnityEngine;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Issue: tap for cash, income per second, the score display, level-ups and the level gift.
+// Tap for cash, income per second, the score display, level-ups and the level gift.
 using UnityEngine;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Issue: missions — progress from level 2, open and claim a finished mission, skip a task with cash.
+// Missions — progress from level 2, open and claim a finished mission, skip a task with cash.
 using I2.Loc;
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// Issue: language, tutorial, player name, settings and links, quit, ranking board.
+// Language, tutorial, player name, settings and links, quit, ranking board.
 using System.Diagnostics;
 using I2.Loc;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Issue: the prestige restart and the bong upgrades bought with its bongs.
+// The prestige restart and the bong upgrades bought with its bongs.
 using System.Numerics;
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// Issue: the magic ball, the watch-ad rewards and pop-ups, the customization unlocks and the
+// The magic ball, the watch-ad rewards and pop-ups, the customization unlocks and the
 // countdown timers that run the boosts and cooldowns.
 using System.Linq;
 using I2.Loc;

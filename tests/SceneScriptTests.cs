@@ -1,4 +1,4 @@
-// Issue: the scene's own scripts and the phone mockup run on the stand-in as the scene holds them.
+// The scene's own scripts and the phone mockup run on the stand-in as the scene holds them.
 using UnityEngine;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Issue: the game starts on a new save and continues a saved one.
+// The game starts on a new save and continues a saved one.
 using UnityEngine;
 using Xunit;
 

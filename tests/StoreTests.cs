@@ -1,4 +1,4 @@
-// Issue: the store, its deals and boosts; billing answers unpaid unless a test makes it answer paid.
+// The store, its deals and boosts; billing answers unpaid unless a test makes it answer paid.
 using System;
 using UnityEngine;
 using Xunit;

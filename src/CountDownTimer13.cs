@@ -17,7 +17,7 @@ public class CountDownTimer13 : MonoBehaviour
 
     public bool activatetimer = false;
 
-    private bool pendingRestore = true;
+    private bool wasPaused = true;
 
     private void Awake()
     {
@@ -57,15 +57,15 @@ public class CountDownTimer13 : MonoBehaviour
         if (isGamePause)
         {
             GoToMinimize();
-            pendingRestore = true;
+            wasPaused = true;
         }
     }
 
     void OnApplicationFocus(bool isGameFocus)   // called when player clicked home button or lock screen or language change to maximize
     {
-        if (isGameFocus && pendingRestore)
+        if (isGameFocus && wasPaused)
         {
-            pendingRestore = false;
+            wasPaused = false;
             GoToMaximize();
         }
     }

@@ -120,11 +120,11 @@ public class CountDownTimer : MonoBehaviour
 
                 PlayerPrefs.SetString("earnedvalue", tempcapacityperhrs1.ToString());
 
-                BigInteger num1;
-                num1 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
-                BigInteger num2 = BigInteger.Divide(num1, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
+                BigInteger scaledEarnings;
+                scaledEarnings = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), BigInteger.Parse("125"));
+                BigInteger fillWidth = BigInteger.Divide(scaledEarnings, BigInteger.Parse(PlayerPrefs.GetString("totalcapacity")));
 
-                GameManager.instance.farmindicator.transform.localScale = new Vector3(System.Int32.Parse(num2.ToString()), 1, 1);
+                GameManager.instance.farmindicator.transform.localScale = new Vector3(System.Int32.Parse(fillWidth.ToString()), 1, 1);
                 counterValue = 0;
             }
 

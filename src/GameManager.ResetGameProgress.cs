@@ -165,9 +165,9 @@ public partial class GameManager : MonoBehaviour
           PlayerPrefs.SetInt("maincurrentlevel" + i, 0);
       }
 
-      for (int i1 = 1; i1 <= 42; i1++)
+      for (int level = 1; level <= 42; level++)
       {
-          PlayerPrefs.SetInt("currentlevel" + i1, 0);
+          PlayerPrefs.SetInt("currentlevel" + level, 0);
       }
 
       for (int i = 0; i < 41; i++)

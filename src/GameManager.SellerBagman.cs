@@ -39,8 +39,8 @@ public partial class GameManager : MonoBehaviour
 			if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")))
 			{
 				commonCashMission();
-				BigInteger bigInteger = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-				PlayerPrefs.SetString("gamescore", bigInteger.ToString());
+				BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
+				PlayerPrefs.SetString("gamescore", newScore.ToString());
 				if (PlayerPrefs.GetString("gamescore").Length <= 6)
 				{
 					gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -60,8 +60,8 @@ public partial class GameManager : MonoBehaviour
 				{
 					FlurryAnalytics.logEvent("reputation10_01");
 				}
-				BigInteger bigInteger2 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")) * 2;
-				PlayerPrefs.SetString("reputationPrice9", bigInteger2.ToString());
+				BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")) * 2;
+				PlayerPrefs.SetString("reputationPrice9", doubledPrice.ToString());
 				reputationPrice[9].text = Calculations(PlayerPrefs.GetString("reputationPrice9"));
 				PlayerPrefs.SetString("reputationBenifit9", "2B");
 				AllGameCharacters[9].SetActive(value: true);
@@ -167,8 +167,8 @@ public partial class GameManager : MonoBehaviour
 			if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")))
 			{
 				commonCashMission();
-				BigInteger bigInteger3 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-				PlayerPrefs.SetString("gamescore", bigInteger3.ToString());
+				BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
+				PlayerPrefs.SetString("gamescore", newScore.ToString());
 				if (PlayerPrefs.GetString("gamescore").Length <= 6)
 				{
 					gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -188,9 +188,9 @@ public partial class GameManager : MonoBehaviour
 				{
 					FlurryAnalytics.logEvent("reputation10_02");
 				}
-				BigInteger bigInteger4 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")), BigInteger.Parse("25"));
-				BigInteger bigInteger5 = BigInteger.Divide(bigInteger4, BigInteger.Parse("10"));
-				PlayerPrefs.SetString("reputationPrice9", bigInteger5.ToString());
+				BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")), BigInteger.Parse("25"));
+				BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+				PlayerPrefs.SetString("reputationPrice9", newPrice.ToString());
 				reputationPrice[9].text = Calculations(PlayerPrefs.GetString("reputationPrice9"));
 				PlayerPrefs.SetString("reputationBenifit9", "5B");
 				if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -274,8 +274,8 @@ public partial class GameManager : MonoBehaviour
 			if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9")))
 			{
 				commonCashMission();
-				BigInteger bigInteger6 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
-				PlayerPrefs.SetString("gamescore", bigInteger6.ToString());
+				BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice9"));
+				PlayerPrefs.SetString("gamescore", newScore.ToString());
 				if (PlayerPrefs.GetString("gamescore").Length <= 6)
 				{
 					gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -367,8 +367,8 @@ public partial class GameManager : MonoBehaviour
 				commonlabelterrotriesvalues();
 				PlayerPrefs.SetString("reputationLevel10", "0");
 				reputationLevel[10].text = PlayerPrefs.GetString("reputationLevel10");
-				BigInteger bigInteger7 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10"));
-				PlayerPrefs.SetString("reputationPrice10", bigInteger7.ToString());
+				BigInteger nextReputationPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice10"));
+				PlayerPrefs.SetString("reputationPrice10", nextReputationPrice.ToString());
 				reputationPrice[10].text = Calculations(PlayerPrefs.GetString("reputationPrice10"));
 				PlayerPrefs.SetString("reputationBenifit10", "10B");
 				if (PlayerPrefs.GetInt("bongBarValue0") == 4)

@@ -40,8 +40,8 @@ public void CandymanClick()
                 {
                     FlurryAnalytics.logEvent("reputation08_01");
                 }
-                BigInteger num2 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice7")) * 2;
-                PlayerPrefs.SetString("reputationPrice7", num2.ToString());
+                BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice7")) * 2;
+                PlayerPrefs.SetString("reputationPrice7", doubledPrice.ToString());
                 reputationPrice[7].text = Calculations(PlayerPrefs.GetString("reputationPrice7"));
                 PlayerPrefs.SetString("reputationBenifit7", "20M");
                 AllGameCharacters[7].SetActive(true);
@@ -349,8 +349,8 @@ public void CandymanClick()
                 commonlabelterrotriesvalues();
                 PlayerPrefs.SetString("reputationLevel8", "0");
                 reputationLevel[8].text = PlayerPrefs.GetString("reputationLevel8");
-                BigInteger num2 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice8"));
-                PlayerPrefs.SetString("reputationPrice8", num2.ToString());
+                BigInteger nextReputationPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice8"));
+                PlayerPrefs.SetString("reputationPrice8", nextReputationPrice.ToString());
                 reputationPrice[8].text = Calculations(PlayerPrefs.GetString("reputationPrice8"));
                 PlayerPrefs.SetString("reputationBenifit8", "100M");
 

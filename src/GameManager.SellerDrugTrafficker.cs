@@ -16,9 +16,9 @@ public partial class GameManager : MonoBehaviour {
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"))) {
 					commonCashMission ();
 
-					BigInteger num2 = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
+					BigInteger newScore = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
 						
-					PlayerPrefs.SetString ("gamescore", num2.ToString ());
+					PlayerPrefs.SetString ("gamescore", newScore.ToString ());
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -38,8 +38,8 @@ public partial class GameManager : MonoBehaviour {
 						FlurryAnalytics.logEvent("reputation24_01");
 					}
 
-					BigInteger num19 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23")) * 2;
-					PlayerPrefs.SetString ("reputationPrice23", num19.ToString ());
+					BigInteger doubledPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23")) * 2;
+					PlayerPrefs.SetString ("reputationPrice23", doubledPrice.ToString ());
 					reputationPrice [23].text = Calculations (PlayerPrefs.GetString ("reputationPrice23"));
 
 					PlayerPrefs.SetString ("reputationBenifit23", "200ac");
@@ -125,9 +125,9 @@ public partial class GameManager : MonoBehaviour {
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"))) {
 					commonCashMission ();
 
-					BigInteger num2 = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
+					BigInteger newScore = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
 						
-					PlayerPrefs.SetString ("gamescore", num2.ToString ());
+					PlayerPrefs.SetString ("gamescore", newScore.ToString ());
 
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -147,12 +147,12 @@ public partial class GameManager : MonoBehaviour {
 						FlurryAnalytics.logEvent("reputation24_02");
 					}
 
-					BigInteger num19 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
-					BigInteger num20 = BigInteger.Parse ("25");
-					BigInteger num21 = BigInteger.Multiply(num19,num20);
-					BigInteger num22 = BigInteger.Parse ("10");
-					BigInteger num23 = BigInteger.Divide(num21,num22);
-					PlayerPrefs.SetString ("reputationPrice23", num23.ToString ());
+					BigInteger oldPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
+					BigInteger priceMultiplier = BigInteger.Parse ("25");
+					BigInteger scaledPrice = BigInteger.Multiply(oldPrice,priceMultiplier);
+					BigInteger priceDivisor = BigInteger.Parse ("10");
+					BigInteger newPrice = BigInteger.Divide(scaledPrice,priceDivisor);
+					PlayerPrefs.SetString ("reputationPrice23", newPrice.ToString ());
 					reputationPrice [23].text = Calculations (PlayerPrefs.GetString ("reputationPrice23"));
 
 					PlayerPrefs.SetString ("reputationBenifit23", "500ac");
@@ -209,9 +209,9 @@ public partial class GameManager : MonoBehaviour {
 				if (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) >= BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"))) {
 					commonCashMission ();
 
-					BigInteger num2 = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
+					BigInteger newScore = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) - BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice23"));
 						
-					PlayerPrefs.SetString ("gamescore", num2.ToString ());
+					PlayerPrefs.SetString ("gamescore", newScore.ToString ());
 						
 					if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
 						gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
@@ -285,8 +285,8 @@ public partial class GameManager : MonoBehaviour {
 						
 					PlayerPrefs.SetString ("reputationLevel24", "0");
 					reputationLevel [24].text = PlayerPrefs.GetString ("reputationLevel24");
-					BigInteger num19 = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice24"));
-					PlayerPrefs.SetString ("reputationPrice24", num19.ToString ());
+					BigInteger nextReputationPrice = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice24"));
+					PlayerPrefs.SetString ("reputationPrice24", nextReputationPrice.ToString ());
 					reputationPrice [24].text = Calculations (PlayerPrefs.GetString ("reputationPrice24"));
 						
 					PlayerPrefs.SetString ("reputationBenifit24", "1ad");

@@ -17,8 +17,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")))
 				{
 					commonCashMission();
-					BigInteger bigInteger = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
-					PlayerPrefs.SetString("gamescore", bigInteger.ToString());
+					BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
+					PlayerPrefs.SetString("gamescore", newScore.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -38,8 +38,8 @@ public partial class GameManager : MonoBehaviour
 					{
 						FlurryAnalytics.logEvent("reputation13_01");
 					}
-					BigInteger bigInteger2 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")) * 2;
-					PlayerPrefs.SetString("reputationPrice12", bigInteger2.ToString());
+					BigInteger doubledPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")) * 2;
+					PlayerPrefs.SetString("reputationPrice12", doubledPrice.ToString());
 					reputationPrice[12].text = Calculations(PlayerPrefs.GetString("reputationPrice12"));
 					PlayerPrefs.SetString("reputationBenifit12", "2T");
 					AllGameCharacters[12].SetActive(true);
@@ -146,8 +146,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")))
 				{
 					commonCashMission();
-					BigInteger bigInteger3 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
-					PlayerPrefs.SetString("gamescore", bigInteger3.ToString());
+					BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
+					PlayerPrefs.SetString("gamescore", newScore.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -167,9 +167,9 @@ public partial class GameManager : MonoBehaviour
 					{
 						FlurryAnalytics.logEvent("reputation13_02");
 					}
-					BigInteger bigInteger4 = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")), BigInteger.Parse("25"));
-					BigInteger bigInteger5 = BigInteger.Divide(bigInteger4, BigInteger.Parse("10"));
-					PlayerPrefs.SetString("reputationPrice12", bigInteger5.ToString());
+					BigInteger scaledPrice = BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")), BigInteger.Parse("25"));
+					BigInteger newPrice = BigInteger.Divide(scaledPrice, BigInteger.Parse("10"));
+					PlayerPrefs.SetString("reputationPrice12", newPrice.ToString());
 					reputationPrice[12].text = Calculations(PlayerPrefs.GetString("reputationPrice12"));
 					PlayerPrefs.SetString("reputationBenifit12", "5T");
 					if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -253,8 +253,8 @@ public partial class GameManager : MonoBehaviour
 				if (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12")))
 				{
 					commonCashMission();
-					BigInteger bigInteger6 = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
-					PlayerPrefs.SetString("gamescore", bigInteger6.ToString());
+					BigInteger newScore = BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - BigInteger.Parse(PlayerPrefs.GetString("reputationPrice12"));
+					PlayerPrefs.SetString("gamescore", newScore.ToString());
 					if (PlayerPrefs.GetString("gamescore").Length <= 6)
 					{
 						gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -346,8 +346,8 @@ public partial class GameManager : MonoBehaviour
 					commonlabelterrotriesvalues();
 					PlayerPrefs.SetString("reputationLevel13", "0");
 					reputationLevel[13].text = PlayerPrefs.GetString("reputationLevel13");
-					BigInteger bigInteger7 = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
-					PlayerPrefs.SetString("reputationPrice13", bigInteger7.ToString());
+					BigInteger nextReputationPrice = BigInteger.Parse(PlayerPrefs.GetString("reputationPrice13"));
+					PlayerPrefs.SetString("reputationPrice13", nextReputationPrice.ToString());
 					reputationPrice[13].text = Calculations(PlayerPrefs.GetString("reputationPrice13"));
 					PlayerPrefs.SetString("reputationBenifit13", "10T");
 					if (PlayerPrefs.GetInt("bongBarValue0") == 4)

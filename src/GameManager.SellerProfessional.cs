@@ -16,8 +16,8 @@ public partial class GameManager : MonoBehaviour
                 if (Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")))
                 {
                     this.commonCashMission();
-                    Numerics.BigInteger bigInteger = Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
-                    PlayerPrefs.SetString("gamescore", bigInteger.ToString());
+                    Numerics.BigInteger newScore = Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         this.gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -37,8 +37,8 @@ public partial class GameManager : MonoBehaviour
                     {
                         FlurryAnalytics.logEvent("reputation22_01");
                     }
-                    Numerics.BigInteger bigInteger2 = Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * 2;
-                    PlayerPrefs.SetString("reputationPrice21", bigInteger2.ToString());
+                    Numerics.BigInteger doubledPrice = Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")) * 2;
+                    PlayerPrefs.SetString("reputationPrice21", doubledPrice.ToString());
                     this.reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     PlayerPrefs.SetString("reputationBenifit21", "2ac");
                     this.AllGameCharacters[21].SetActive(true);
@@ -144,8 +144,8 @@ public partial class GameManager : MonoBehaviour
                 if (Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")))
                 {
                     this.commonCashMission();
-                    Numerics.BigInteger bigInteger3 = Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
-                    PlayerPrefs.SetString("gamescore", bigInteger3.ToString());
+                    Numerics.BigInteger newScore = Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         this.gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -166,8 +166,8 @@ public partial class GameManager : MonoBehaviour
                         FlurryAnalytics.logEvent("reputation22_02");
                     }
                     Numerics.BigInteger b = Numerics.BigInteger.Multiply(Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")), Numerics.BigInteger.Parse("25"));
-                    Numerics.BigInteger bigInteger4 = Numerics.BigInteger.Divide(b, Numerics.BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice21", bigInteger4.ToString());
+                    Numerics.BigInteger newPrice = Numerics.BigInteger.Divide(b, Numerics.BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice21", newPrice.ToString());
                     this.reputationPrice[21].text = Calculations(PlayerPrefs.GetString("reputationPrice21"));
                     PlayerPrefs.SetString("reputationBenifit21", "5ac");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -247,8 +247,8 @@ public partial class GameManager : MonoBehaviour
                 if (Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21")))
                 {
                     this.commonCashMission();
-                    Numerics.BigInteger bigInteger5 = Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
-                    PlayerPrefs.SetString("gamescore", bigInteger5.ToString());
+                    Numerics.BigInteger newScore = Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice21"));
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         this.gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -340,8 +340,8 @@ public partial class GameManager : MonoBehaviour
                     this.commonlabelterrotriesvalues();
                     PlayerPrefs.SetString("reputationLevel22", "0");
                     this.reputationLevel[22].text = PlayerPrefs.GetString("reputationLevel22");
-                    Numerics.BigInteger bigInteger6 = Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
-                    PlayerPrefs.SetString("reputationPrice22", bigInteger6.ToString());
+                    Numerics.BigInteger nextReputationPrice = Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice22"));
+                    PlayerPrefs.SetString("reputationPrice22", nextReputationPrice.ToString());
                     this.reputationPrice[22].text = Calculations(PlayerPrefs.GetString("reputationPrice22"));
                     PlayerPrefs.SetString("reputationBenifit22", "10ac");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)

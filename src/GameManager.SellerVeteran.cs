@@ -17,8 +17,8 @@ public partial class GameManager : MonoBehaviour
                 if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")))
                 {
                     commonCashMission();
-                    System.Numerics.BigInteger bigInteger = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
-                    PlayerPrefs.SetString("gamescore", bigInteger.ToString());
+                    System.Numerics.BigInteger newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -38,8 +38,8 @@ public partial class GameManager : MonoBehaviour
                     {
                         FlurryAnalytics.logEvent("reputation19_01");
                     }
-                    System.Numerics.BigInteger bigInteger2 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")) * 2;
-                    PlayerPrefs.SetString("reputationPrice18", bigInteger2.ToString());
+                    System.Numerics.BigInteger doubledPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")) * 2;
+                    PlayerPrefs.SetString("reputationPrice18", doubledPrice.ToString());
                     reputationPrice[18].text = Calculations(PlayerPrefs.GetString("reputationPrice18"));
                     PlayerPrefs.SetString("reputationBenifit18", "2ab");
                     AllGameCharacters[18].SetActive(value: true);
@@ -146,8 +146,8 @@ public partial class GameManager : MonoBehaviour
                 if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")))
                 {
                     commonCashMission();
-                    System.Numerics.BigInteger bigInteger3 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
-                    PlayerPrefs.SetString("gamescore", bigInteger3.ToString());
+                    System.Numerics.BigInteger newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -167,9 +167,9 @@ public partial class GameManager : MonoBehaviour
                     {
                         FlurryAnalytics.logEvent("reputation19_02");
                     }
-                    System.Numerics.BigInteger bigInteger4 = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")), System.Numerics.BigInteger.Parse("25"));
-                    System.Numerics.BigInteger bigInteger5 = System.Numerics.BigInteger.Divide(bigInteger4, System.Numerics.BigInteger.Parse("10"));
-                    PlayerPrefs.SetString("reputationPrice18", bigInteger5.ToString());
+                    System.Numerics.BigInteger scaledPrice = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")), System.Numerics.BigInteger.Parse("25"));
+                    System.Numerics.BigInteger newPrice = System.Numerics.BigInteger.Divide(scaledPrice, System.Numerics.BigInteger.Parse("10"));
+                    PlayerPrefs.SetString("reputationPrice18", newPrice.ToString());
                     reputationPrice[18].text = Calculations(PlayerPrefs.GetString("reputationPrice18"));
                     PlayerPrefs.SetString("reputationBenifit18", "5ab");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -250,8 +250,8 @@ public partial class GameManager : MonoBehaviour
                 if (System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) >= System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18")))
                 {
                     commonCashMission();
-                    System.Numerics.BigInteger bigInteger6 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
-                    PlayerPrefs.SetString("gamescore", bigInteger6.ToString());
+                    System.Numerics.BigInteger newScore = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) - System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice18"));
+                    PlayerPrefs.SetString("gamescore", newScore.ToString());
                     if (PlayerPrefs.GetString("gamescore").Length <= 6)
                     {
                         gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
@@ -343,8 +343,8 @@ public partial class GameManager : MonoBehaviour
                     commonlabelterrotriesvalues();
                     PlayerPrefs.SetString("reputationLevel19", "0");
                     reputationLevel[19].text = PlayerPrefs.GetString("reputationLevel19");
-                    System.Numerics.BigInteger bigInteger7 = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice19"));
-                    PlayerPrefs.SetString("reputationPrice19", bigInteger7.ToString());
+                    System.Numerics.BigInteger nextReputationPrice = System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("reputationPrice19"));
+                    PlayerPrefs.SetString("reputationPrice19", nextReputationPrice.ToString());
                     reputationPrice[19].text = Calculations(PlayerPrefs.GetString("reputationPrice19"));
                     PlayerPrefs.SetString("reputationBenifit19", "10ab");
                     if (PlayerPrefs.GetInt("bongBarValue0") == 4)

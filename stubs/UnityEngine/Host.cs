@@ -78,8 +78,7 @@ namespace UnityEngine
             MonoBehaviour[] live = LiveBehaviours().Where(b => b.go.activeInHierarchy).ToArray();
             foreach (MonoBehaviour b in live)
                 if (!b.destroyed) Call(b, b.life.Pause, paused);
-            foreach (MonoBehaviour b in live)
-                if (!b.destroyed) Call(b, b.life.Focus, !paused);
+            Focus(!paused);
         }
 
         /// <summary>The app loses (false) or regains (true) focus without a pause, as under an overlay.</summary>

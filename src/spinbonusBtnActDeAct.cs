@@ -16,12 +16,9 @@ public class spinbonusBtnActDeAct : MonoBehaviour
         deactive.SetActive(true);
         active.SetActive(false);
         StartCoroutine(moonActivate(1));
+        CancelInvoke("show");
         InvokeRepeating("show", 1f,1F);
         showtimer = 1;
-    }
-    void OnDisable()
-    {
-        CancelInvoke("show");
     }
     IEnumerator moonActivate(float wait)
     {
